@@ -1,0 +1,12 @@
+using SeasonWorkshopCore.Account;
+using SeasonWorkshopCore.Database;
+
+namespace rental.Account
+{
+    /// <summary>
+    /// Has no members and is not used in the shown code.
+    /// </summary>
+    public class TrialBalance
+    {
+    }
+}
