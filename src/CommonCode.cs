@@ -1,10 +1,8 @@
 using System.Data.SqlClient;
-using labfee.LocalStorage;
 using rental.General;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using rental.Report;
-using DevExpress.XtraReports;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using memdb;
@@ -185,5 +183,57 @@ namespace rental
     {
         Normal = 0
         , CustomDate = 1
+    }
+
+    /// <summary>
+    /// InvoiceDetails.item_type: the given SQL reads plan items as 0.
+    /// </summary>
+    public enum FETCH_TYPE
+    {
+        Plan = 0
+    }
+
+    /// <summary>
+    /// RoomStatus.rst_status: 1 locks the room for the day.
+    /// </summary>
+    public enum ROOM_STATUS
+    {
+        NORMAL = 0
+        , BROKEN = 1
+    }
+
+    /// <summary>
+    /// RoomLog.rlog_is_book: check-ins are 0.
+    /// </summary>
+    public enum CHECKIN_TYPE
+    {
+        WALKIN = 0
+    }
+
+    /// <summary>
+    /// RoomLog.rlog_absent: 1 marks an absence the system recorded.
+    /// </summary>
+    public enum ABSENT_TYPE
+    {
+        None = 0
+        , System = 1
+    }
+
+    public enum ROOM_ALLOW_OTHER
+    {
+        NO = 0
+        , YES = 1
+    }
+
+    public enum DEDUCT
+    {
+        NO = 0
+        , YES = 1
+    }
+
+    public enum ADJ_IS_SYSTEM
+    {
+        NO = 0
+        , YES = 1
     }
 }

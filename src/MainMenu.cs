@@ -13,7 +13,7 @@ namespace rental
             // The caption is built in steps: product name, then the logged-in user, then the
             // database kind, then the version.
             this.Text = Common.GetCurrentFileInfo().ProductName;
-            EvlaViaCore.Database.DatabaseInfo _DatabaseInfo = Common.GetDatabaseInfo();
+            SeasonWorkshopCore.Database.DatabaseInfo _DatabaseInfo = Common.GetDatabaseInfo();
 
             // An empty or missing licence company falls back to a fixed demo title.
             if (!string.IsNullOrEmpty(EvlaVia.lic.Licence.Company)) Title = EvlaVia.lic.Licence.Company;
@@ -24,7 +24,7 @@ namespace rental
             if (Common.LoginUser != null) this.Text += " - " + Common.LoginUser.Name;
             // Only an MSSQL database is labelled "Server". Every other type is shown as
             // "Database".
-            if (_DatabaseInfo.Type == EvlaViaCore.Database.DatabaseType.MSSQL.ToString()) this.Text += " - Server";
+            if (_DatabaseInfo.Type == SeasonWorkshopCore.Database.DatabaseType.MSSQL.ToString()) this.Text += " - Server";
             else this.Text += " - Database";
 
             this.Text += " - v" + Common.GetVersion();
@@ -181,7 +181,7 @@ namespace rental
         {
             // Only an OK result from the yes/no prompt lets the form close. Any other answer
             // cancels the close and keeps the menu open.
-            if (Common.ShowMessage("Are you sure to quit？", EvlaViaCore.General.Message.MessageType.YesNo_Question)
+            if (Common.ShowMessage("Are you sure to quit？", SeasonWorkshopCore.General.Message.MessageType.YesNo_Question)
                  != System.Windows.Forms.DialogResult.OK)
             {
                 e.Cancel = true;

@@ -201,7 +201,7 @@ namespace rental
                            ,@9
                             ,@10)";
 
-            EvlaViaCore.Database.CommandInfo _Cmd = new EvlaViaCore.Database.CommandInfo(_SQL, EvlaViaCore.Database.CommandType.Text, true);
+            SeasonWorkshopCore.Database.CommandInfo _Cmd = new SeasonWorkshopCore.Database.CommandInfo(_SQL, SeasonWorkshopCore.Database.CommandType.Text, true);
             _Cmd.AddParameter("@1", DbType.Int64, pFlatAutoID);
             _Cmd.AddParameter("@2", DbType.Int64, pCOAAutoID);
             _Cmd.AddParameter("@3", DbType.DateTime, pDate);

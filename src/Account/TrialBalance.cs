@@ -1,4 +1,3 @@
-using SeasonWorkshopCore.Account;
 using SeasonWorkshopCore.Database;
 
 namespace rental.Account

@@ -2,7 +2,6 @@ using System.Data;
 using System.IO;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
-using DevExpress.XtraReports;
 using DevExpress.XtraPrinting;
 using memdb;
 

@@ -10,7 +10,6 @@ using System.Data;
 using System.Drawing;
 using SeasonWorkshopCore;
 using DevExpress.XtraEditors.Controls;
-using SeasonWorkshopCore.Common;
 using DevExpress.XtraEditors;
 using Timer = System.Threading.Timer;
 
@@ -985,7 +984,7 @@ namespace rental.Room
 
         public void LoadPersonalDetails()
         {
-            List<Helper.CustomerPlanInfo> customerPackageInfo = Helper.GetPlanInfo(Customer.AutoID);
+            List<Helper.CustomerPlanInfo> customerPackageInfo = Helper.GetPlanInfo(Customer.AutoID, -1);
             string _DateText = "";
             int _Top = 5;
             customerPackageInfo.ForEach((Helper.CustomerPlanInfo _Info) =>

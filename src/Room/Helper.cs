@@ -6,16 +6,14 @@ using System.Data;
 using System.Data.SqlClient;
 
 using SeasonWorkshopCore.Database;
-using rental.CheckInScreen;
+using CustomerInfo = rental.Room.CheckInScreen.CustomerInfo;
 
 using System.Windows.Forms;
 
 using memdb;
-using rental.ReceiptScreen;
 
 using Newtonsoft.Json;
 
-using POSRetail661;
 
 namespace rental.Room
 {

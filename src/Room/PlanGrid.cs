@@ -9,13 +9,10 @@ using System.IO;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using DevExpress.Export;
 
-using EvlaViaCore.Windows;
-using EvlaViaCore.General.Message;
+using SeasonWorkshopCore.General.Message;
 using System.Diagnostics;
 using memdb;
 using Newtonsoft.Json;

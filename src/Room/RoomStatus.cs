@@ -1,12 +1,9 @@
-using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using SeasonWorkshopCore;
-using SeasonWorkshopDrawing;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

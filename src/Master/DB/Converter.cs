@@ -115,11 +115,8 @@ namespace rental.Master.DB
                                     string _ColumnName = _TableColumn["COLUMN_NAME"].ToString();
                                     Type _ColumnType = _DataList.Columns[_ColumnName].DataType;
                                     object _CurrentData = _DataRow[_ColumnName];
-                                    // A column whose type matches none of the branches below gets
-                                    // no parameter, yet its placeholder is still in the insert
-                                    // statement, and the counter does not advance for it. For
-                                    // example, a table with columns int, double, string binds the
-                                    // string value as @2, while the statement expects it at @3.
+                                    // Every column binds its own placeholder; a type that none of
+                                    // the branches names goes through untyped.
                                     if (_ColumnType == typeof(string))
                                     {
                                         _SqlInfo.AddParameter(string.Format("@{0}", _Count++), System.Data.DbType.String, _CurrentData);
@@ -164,6 +161,10 @@ namespace rental.Master.DB
                                     else if (_ColumnType == typeof(byte[]))
                                     {
                                         _SqlInfo.AddParameter(string.Format("@{0}", _Count++), System.Data.DbType.Binary, _CurrentData);
+                                    }
+                                    else
+                                    {
+                                        _SqlInfo.AddParameter(string.Format("@{0}", _Count++), System.Data.DbType.Object, _CurrentData);
                                     }
                                 }
                                 _SqlList.Add(_SqlInfo);

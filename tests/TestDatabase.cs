@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using System.IO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace rental.Tests
+{
+    /// <summary>
+    /// Every test starts on a fresh main database made from the shipped schema, logged in as the
+    /// seeded administrator.
+    /// </summary>
+    public abstract class TestDatabase
+    {
+        protected TestDatabase()
+        {
+            string _File = Common.GetDatabaseInfo().Database;
+            if (File.Exists(_File)) File.Delete(_File);
+            Common.DBController = Common.OpenDatabase(Common.GetDatabaseInfo());
+            Common.LoginUser = new Common.UserInfo { AutoID = 1, Login = "admin", Name = "Administrator", IsAdmin = true, IsSystem = true };
+        }
+
+        protected static void Sql(string pQuery, params object[] pValues)
+        {
+            Assert.True(Common.DBController.ExecuteQuery(string.Format(pQuery, pValues)), pQuery);
+        }
+
+        protected static object Scalar(string pQuery, params object[] pValues)
+        {
+            DataTable _Table = Common.DBController.Fill(string.Format(pQuery, pValues));
+            return _Table.Rows.Count == 0 ? null : _Table.Rows[0][0];
+        }
+
+        protected static long LastID(string pTable)
+        {
+            return Convert.ToInt64(Scalar("select max(_auto_id) from {0}", pTable));
+        }
+
+        protected static long AddRoom(string pRoomNo, long pTypeAutoID = 1, int pIndex = 0, int pEnabled = 1)
+        {
+            Sql("insert into Room (room_no, room_type_auto_id, room_index, room_enabled, room_queue, room_remark) values ('{0}', {1}, {2}, {3}, 1, '')", pRoomNo, pTypeAutoID, pIndex, pEnabled);
+            return LastID("Room");
+        }
+
+        protected static long AddMember(string pLogin, string pPassword = "1")
+        {
+            Sql("insert into Customer (cus_code, cus_login, cus_password, cus_name, cus_othername, cus_tel, cus_room1) values ('{0}', '{0}', '{1}', 'Name {0}', 'Member {0}', '555', '')", pLogin, pPassword);
+            return LastID("Customer");
+        }
+
+        protected static long AddPlan(string pPlanNo, PlanInterval pInterval, int pCount, string pRoomNo = "", int pAllowOther = 1)
+        {
+            Sql("insert into Plans (plan_no, plan_name, plan_interval, plan_count, plan_room_no, plan_allow_other) values ('{0}', 'Plan {0}', {1}, {2}, '{3}', {4})", pPlanNo, (int)pInterval, pCount, pRoomNo, pAllowOther);
+            return LastID("Plans");
+        }
+
+        /// <summary>
+        /// An invoice holding one plan item running from yesterday for a month, without expiry.
+        /// </summary>
+        protected static long AddPlanItem(long pCustomerAutoID, long pPlanAutoID, int pQty, int pCount, string pRoomNo = "")
+        {
+            DateTime _Today = DateTime.Today;
+            Sql("insert into Invoice (inv_code, inv_date, inv_cus_auto_id) values ('INV{0}', '{1:yyyy/MM/dd}', {0})", pCustomerAutoID, _Today);
+            Sql(@"insert into InvoiceDetails (item_inv_auto_id, item_type, item_auto_id, item_cus_auto_id, item_name, item_qty, item_price, item_count, item_remain, item_startdate, item_enddate, item_room_no)
+                  values ({0}, 0, {1}, {2}, 'Item', {3}, 100, {4}, {5}, '{6:yyyy/MM/dd}', '{7:yyyy/MM/dd}', '{8}')",
+                LastID("Invoice"), pPlanAutoID, pCustomerAutoID, pQty, pCount, pQty * pCount, _Today.AddDays(-1), _Today.AddMonths(1), pRoomNo);
+            return LastID("InvoiceDetails");
+        }
+
+        protected static int Remain(long pItemAutoID)
+        {
+            return Convert.ToInt32(Scalar("select item_remain from InvoiceDetails where _auto_id = {0}", pItemAutoID));
+        }
+    }
+}
