@@ -313,8 +313,11 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Two panels side by side (or stacked when Horizontal is false).
     /// </summary>
-    public class SplitContainerControl : SplitContainer
+    public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
+        public new void BeginInit() { }
+        public new void EndInit() { }
+
         public SplitContainerControl()
         {
             Panel1Group.Dock = DockStyle.Fill;
@@ -440,8 +443,11 @@ namespace DevExpress.XtraTab
     /// <summary>
     /// Shows the selected page only; the header row of page buttons can be hidden.
     /// </summary>
-    public class XtraTabControl : Panel
+    public class XtraTabControl : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private readonly FlowLayoutPanel aHeader = new FlowLayoutPanel();
         private XtraTabPage _Selected;
 
@@ -903,8 +909,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void ApplyAppearance()
         {
             if (Appearance.Row.Font != null) aGrid.DefaultCellStyle.Font = Appearance.Row.Font;
-            if (Appearance.HeaderPanel.Font != null) aGrid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
-            aGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            if (Appearance.HeaderPanel.Font != null)
+            {
+                aGrid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
+                aGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                aGrid.ColumnHeadersHeight = Appearance.HeaderPanel.Font.Height + 12;
+            }
         }
 
         private void BuildColumns()

@@ -37,6 +37,7 @@ namespace rental.Room
         }
 
         public CustomerInfo Customer = new CustomerInfo();
+        private EventHandler<ButtonSelection.ValueSelectedArgs> _SeatSelected = null;
 
         Timer _DateTimeTimer = null;
         Timer _TimeoutTimer = null;
@@ -777,6 +778,7 @@ namespace rental.Room
                 DataTable seatTable = Common.DBController.Fill(seatQuery);
 
                 aSeatListing.Clear();
+                aSeatListing.ValueSelected -= _SeatSelected;
 
                 if (seatTable.Rows.Count > 0)
                 {
@@ -785,8 +787,9 @@ namespace rental.Room
                         long seatAutoID = Convert.ToInt64(dr["_auto_id"]);
                         string seatName = string.Format("{0}", dr["lst_name"].ToString(), dr["total_count"]);
                         SimpleButton button = aSeatListing.AddButton(seatName, seatAutoID);
+                    }
 
-                        aSeatListing.ValueSelected += new EventHandler<ButtonSelection.ValueSelectedArgs>((object sender, ButtonSelection.ValueSelectedArgs e) =>
+                        _SeatSelected = new EventHandler<ButtonSelection.ValueSelectedArgs>((object sender, ButtonSelection.ValueSelectedArgs e) =>
                         {
                             room = Helper.GetAutoAssignRoom(now, Convert.ToInt64(e.Value));
 
@@ -802,7 +805,7 @@ namespace rental.Room
                                 ShowMessage("There is no room available! Please wait a movement.", true);
                             }
                         });
-                    }
+                        aSeatListing.ValueSelected += _SeatSelected;
                 }
                 else
                 {
@@ -831,7 +834,12 @@ namespace rental.Room
                 {
                     room = Helper.GetSpecifyRoom(now, Customer.AutoID, Customer.InvoiceDetailsAutoID, ref hasSpecialRoom, ref roomOccupied);
 
-                    if (roomOccupied)
+                    if (!string.IsNullOrEmpty(room))
+                    {
+                        Customer.RoomNo = room;
+                        aMainTab.SelectedTabPage = aCheckInPage;
+                    }
+                    else if (roomOccupied)
                         specifyRoom();
                     else
                         ShowMessage("There is no room available! Please wait a movement.", true);

@@ -554,7 +554,7 @@ namespace rental.Room
             formatConditionRuleValue1.Appearance.ForeColor = System.Drawing.Color.Black;
             formatConditionRuleValue1.Appearance.Options.UseBackColor = true;
             formatConditionRuleValue1.Appearance.Options.UseForeColor = true;
-            formatConditionRuleValue1.Condition = DevExpress.XtraEditors.FormatCondition.Equal;
+            formatConditionRuleValue1.Condition = DevExpress.XtraEditors.FormatCondition.NotEqual;
             formatConditionRuleValue1.Value1 = "";
             gridFormatRule1.Rule = formatConditionRuleValue1;
             gridFormatRule2.Name = "StatusRule";
@@ -562,7 +562,7 @@ namespace rental.Room
             formatConditionRuleValue2.Appearance.ForeColor = System.Drawing.Color.White;
             formatConditionRuleValue2.Appearance.Options.UseBackColor = true;
             formatConditionRuleValue2.Appearance.Options.UseForeColor = true;
-            formatConditionRuleValue2.Condition = DevExpress.XtraEditors.FormatCondition.Equal;
+            formatConditionRuleValue2.Condition = DevExpress.XtraEditors.FormatCondition.NotEqual;
             formatConditionRuleValue2.Value1 = "";
             gridFormatRule2.Rule = formatConditionRuleValue2;
             gridFormatRule3.Name = "OccupiedRule";
@@ -570,7 +570,7 @@ namespace rental.Room
             formatConditionRuleValue3.Appearance.ForeColor = System.Drawing.Color.White;
             formatConditionRuleValue3.Appearance.Options.UseBackColor = true;
             formatConditionRuleValue3.Appearance.Options.UseForeColor = true;
-            formatConditionRuleValue3.Condition = DevExpress.XtraEditors.FormatCondition.Equal;
+            formatConditionRuleValue3.Condition = DevExpress.XtraEditors.FormatCondition.NotEqual;
             formatConditionRuleValue3.Value1 = "";
             gridFormatRule3.Rule = formatConditionRuleValue3;
             gridFormatRule4.Name = "BookRule";
@@ -578,7 +578,7 @@ namespace rental.Room
             formatConditionRuleValue4.Appearance.ForeColor = System.Drawing.Color.White;
             formatConditionRuleValue4.Appearance.Options.UseBackColor = true;
             formatConditionRuleValue4.Appearance.Options.UseForeColor = true;
-            formatConditionRuleValue4.Condition = DevExpress.XtraEditors.FormatCondition.Equal;
+            formatConditionRuleValue4.Condition = DevExpress.XtraEditors.FormatCondition.NotEqual;
             formatConditionRuleValue4.Value1 = "";
             gridFormatRule4.Rule = formatConditionRuleValue4;
             this.aMainGridView.FormatRules.Add(gridFormatRule1);

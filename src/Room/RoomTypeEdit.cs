@@ -10,6 +10,7 @@ namespace rental.Room
     using DevExpress.XtraGrid.Views.Grid;
     using memdb;
     using memdb.controls;
+    using SeasonWorkshopCore.Database;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -264,7 +265,9 @@ namespace rental.Room
                                                        ,1
                                                         ,0)", Common.ReplaceSqlQuote(new object[] { lst_name, lst_index, 12 }));
                     }
-                    retVal = Common.DBController.ExecuteQuery(sql);
+                    CommandInfo _Command = new CommandInfo(sql, SeasonWorkshopCore.Database.CommandType.Text, lst_auto_id <= 0);
+                    retVal = Common.DBController.Execute(_Command);
+                    if (lst_auto_id <= 0) lst_auto_id = _Command.ResultAutoID;
                     if (retVal)
                     {
                         if (extra_auto_id > 0)
