@@ -736,6 +736,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             aGrid.MultiSelect = false;
             aGrid.BackgroundColor = SystemColors.Window;
             aGrid.RowHeadersWidth = 24;
+            aGrid.EnableHeadersVisualStyles = false;
             Columns.Changed += (sender, e) => BuildColumns();
             aGrid.CellFormatting += AGrid_CellFormatting;
             aGrid.CellPainting += AGrid_CellPainting;
@@ -801,8 +802,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 if (value < 0 || value >= aGrid.Rows.Count) return;
-                DataGridViewColumn _First = aGrid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-                if (_First != null) aGrid.CurrentCell = aGrid[_First.Index, value];
+                foreach (DataGridViewColumn _Column in aGrid.Columns)
+                {
+                    if (_Column.Visible) { aGrid.CurrentCell = aGrid[_Column.Index, value]; break; }
+                }
             }
         }
 
@@ -908,7 +911,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void ApplyAppearance()
         {
-            if (Appearance.Row.Font != null) aGrid.DefaultCellStyle.Font = Appearance.Row.Font;
+            if (Appearance.Row.Font != null)
+            {
+                aGrid.DefaultCellStyle.Font = Appearance.Row.Font;
+                aGrid.RowTemplate.Height = Math.Max(aGrid.RowTemplate.Height, Appearance.Row.Font.Height + 8);
+            }
             if (Appearance.HeaderPanel.Font != null)
             {
                 aGrid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
@@ -928,7 +935,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridViewTextBoxColumn _Text = new DataGridViewTextBoxColumn();
                 _Text.Tag = _Column;
                 _Text.Name = _Column.FieldName;
-                _Text.DataPropertyName = _Column.FieldName;
+                DataView _Source = _GridControl == null ? null : _GridControl.DataSource as DataView;
+                if (_Source != null && _Source.Table.Columns.Contains(_Column.FieldName)) _Text.DataPropertyName = _Column.FieldName;
                 _Text.HeaderText = _Column.Caption;
                 _Text.Width = Math.Max(_Column.Width, 5);
                 _Text.Visible = _Column.Visible;

@@ -1,6 +1,9 @@
 using System;
 using System.Data;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -71,6 +74,57 @@ namespace rental.Tests
         protected static int Remain(long pItemAutoID)
         {
             return Convert.ToInt32(Scalar("select item_remain from InvoiceDetails where _auto_id = {0}", pItemAutoID));
+        }
+
+        /// <summary>
+        /// A control's private member, as its own code sees it.
+        /// </summary>
+        protected static T Get<T>(object pOwner, string pName)
+        {
+            return (T)pOwner.GetType().GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(pOwner);
+        }
+
+        protected static object Call(object pOwner, string pName, params object[] pArgs)
+        {
+            return pOwner.GetType().GetMethod(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(pOwner, pArgs);
+        }
+
+        /// <summary>
+        /// Shows the control on a form, as the program does, without a modal loop.
+        /// </summary>
+        protected static Form Host(Control pControl)
+        {
+            Form _Form = new Form { Size = new System.Drawing.Size(1024, 768) };
+            pControl.Dock = DockStyle.Fill;
+            _Form.Controls.Add(pControl);
+            _Form.Show();
+            Application.DoEvents();
+            return _Form;
+        }
+
+        /// <summary>
+        /// Answers the message boxes that pAction shows with pAnswer, and gives back their texts.
+        /// </summary>
+        protected static List<string> Answer(DialogResult pAnswer, Action pAction)
+        {
+            List<string> _Texts = new List<string>();
+            using (Timer _Timer = new Timer { Interval = 100 })
+            {
+                _Timer.Tick += (sender, e) =>
+                {
+                    foreach (Form _Form in Application.OpenForms)
+                    {
+                        if (!_Form.GetType().Name.Contains("MessageBox")) continue;
+                        FieldInfo _Text = _Form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        _Texts.Add(_Text == null ? _Form.Text : (string)_Text.GetValue(_Form));
+                        _Form.DialogResult = pAnswer;
+                        break;
+                    }
+                };
+                _Timer.Start();
+                pAction();
+            }
+            return _Texts;
         }
     }
 }
