@@ -186,11 +186,12 @@ namespace rental
     }
 
     /// <summary>
-    /// InvoiceDetails.item_type: the given SQL reads plan items as 0.
+    /// InvoiceDetails.item_type: the given SQL reads plan items as 0; products are 1.
     /// </summary>
     public enum FETCH_TYPE
     {
         Plan = 0
+        , Product = 1
     }
 
     /// <summary>

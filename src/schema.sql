@@ -17,6 +17,7 @@ create table RoomBooking (_auto_id integer primary key autoincrement, book_room_
 create table RoomLog (_auto_id integer primary key autoincrement, rlog_room_no varchar(20), rlog_date datetime, rlog_cus_auto_id bigint, rlog_item_auto_id bigint, rlog_plan_auto_id bigint, rlog_start_time datetime, rlog_end_time datetime, rlog_is_book int, rlog_book_start datetime, rlog_book_end datetime, rlog_remark varchar(255), rlog_used int, rlog_interval int, rlog_book_auto_id bigint, rlog_absent int);
 create table RoomLogAdjust (_auto_id integer primary key autoincrement, radj_room_no varchar(20), radj_date datetime, radj_cus_auto_id bigint, radj_item_auto_id bigint, radj_plan_auto_id bigint, radj_start_time datetime, radj_end_time datetime, radj_used int, radj_interval int, radj_remark varchar(255), radj_issystem int);
 create table SystemMessage (_auto_id integer primary key autoincrement, msg_text text, msg_index int default 0, msg_enabled int default 1);
+create table Product (_auto_id integer primary key autoincrement, prd_code varchar(50), prd_name varchar(100), prd_price decimal(18,2));
 create table FlatPayment (_auto_id integer primary key autoincrement, flp_flat_auto_id bigint, flp_coa_auto_id bigint, flp_date datetime, flp_amount decimal(18,2), flp_interest decimal(18,2), flp_total decimal(18,2), flp_pay_auto_id bigint, flp_remark varchar(255), flp_eve_auto_id bigint, flp_bank_auto_id bigint);
 insert into PlanInterval (int_id, int_name) values (0, 'Hourly');
 insert into PlanInterval (int_id, int_name) values (1, 'Daily');

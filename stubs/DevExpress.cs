@@ -127,6 +127,19 @@ namespace DevExpress.XtraEditors.Repository
         public bool StoreColorAsInteger { get; set; }
     }
 
+    public class RepositoryItemLookUpEdit : RepositoryItem
+    {
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public string ValueMember { get; set; }
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
+    }
+
     public class RepositoryItemSpinEdit : RepositoryItem
     {
         public bool IsFloatValue { get; set; }
@@ -742,7 +755,33 @@ namespace DevExpress.XtraGrid.Views.Grid
             aGrid.CellPainting += AGrid_CellPainting;
             aGrid.CellMouseClick += (sender, e) =>
             {
-                if (e.RowIndex >= 0 && e.ColumnIndex >= 0) RowCellClick(this, new RowCellClickEventArgs(e, e.RowIndex, ColumnAt(e.ColumnIndex), aGrid[e.ColumnIndex, e.RowIndex].Value ?? ""));
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                GridColumn _Column = ColumnAt(e.ColumnIndex);
+                XtraEditors.Repository.RepositoryItemCheckEdit _Check = _Column.ColumnEdit as XtraEditors.Repository.RepositoryItemCheckEdit;
+                if (_Check != null && OptionsBehavior.Editable && _Column.OptionsColumn.AllowEdit)
+                {
+                    bool _Checked = string.Equals(Convert.ToString(GetRowCellValue(e.RowIndex, _Column)), Convert.ToString(_Check.ValueChecked));
+                    SetRowCellValue(e.RowIndex, _Column, _Checked ? _Check.ValueUnchecked : _Check.ValueChecked);
+                    CellValueChanged(this, new CellValueChangedEventArgs { RowHandle = e.RowIndex, Column = _Column, Value = GetRowCellValue(e.RowIndex, _Column) });
+                }
+                XtraEditors.Repository.RepositoryItemLookUpEdit _LookUp = _Column.ColumnEdit as XtraEditors.Repository.RepositoryItemLookUpEdit;
+                if (_LookUp != null && _LookUp.DataSource is DataTable && OptionsBehavior.Editable && _Column.OptionsColumn.AllowEdit)
+                {
+                    int _RowHandle = e.RowIndex;
+                    ContextMenuStrip _Menu = new ContextMenuStrip();
+                    foreach (DataRow _Item in ((DataTable)_LookUp.DataSource).Rows)
+                    {
+                        object _Value = _Item[_LookUp.ValueMember];
+                        _Menu.Items.Add(_Item[_LookUp.DisplayMember].ToString(), null, (s, a) =>
+                        {
+                            SetRowCellValue(_RowHandle, _Column, _Value);
+                            CellValueChanged(this, new CellValueChangedEventArgs { RowHandle = _RowHandle, Column = _Column, Value = _Value });
+                        });
+                    }
+                    Rectangle _Cell = aGrid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                    _Menu.Show(aGrid, new Point(_Cell.Left, _Cell.Bottom));
+                }
+                RowCellClick(this, new RowCellClickEventArgs(e, e.RowIndex, _Column, aGrid[e.ColumnIndex, e.RowIndex].Value ?? ""));
             };
             aGrid.CellDoubleClick += AGrid_CellDoubleClick;
             aGrid.KeyDown += (sender, e) =>
@@ -755,6 +794,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0) CellValueChanged(this, new CellValueChangedEventArgs { RowHandle = e.RowIndex, Column = ColumnAt(e.ColumnIndex), Value = aGrid[e.ColumnIndex, e.RowIndex].Value });
             };
             aGrid.DataError += (sender, e) => { e.ThrowException = false; };
+
             aGrid.ColumnWidthChanged += (sender, e) => { if (e.Column.Tag is GridColumn) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
             Appearance.Row.Changed += (sender, e) => ApplyAppearance();
             Appearance.HeaderPanel.Changed += (sender, e) => ApplyAppearance();
@@ -932,7 +972,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             aGrid.AllowUserToResizeRows = false;
             foreach (GridColumn _Column in Columns)
             {
-                DataGridViewTextBoxColumn _Text = new DataGridViewTextBoxColumn();
+                DataGridViewColumn _Text = new DataGridViewTextBoxColumn();
+                XtraEditors.Repository.RepositoryItemCheckEdit _Check = _Column.ColumnEdit as XtraEditors.Repository.RepositoryItemCheckEdit;
                 _Text.Tag = _Column;
                 _Text.Name = _Column.FieldName;
                 DataView _Source = _GridControl == null ? null : _GridControl.DataSource as DataView;
@@ -940,7 +981,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _Text.HeaderText = _Column.Caption;
                 _Text.Width = Math.Max(_Column.Width, 5);
                 _Text.Visible = _Column.Visible;
-                _Text.ReadOnly = !_Column.OptionsColumn.AllowEdit || _Column.OptionsColumn.ReadOnly || _Column.ColumnEdit is XtraEditors.Repository.RepositoryItemColorEdit;
+                _Text.ReadOnly = !_Column.OptionsColumn.AllowEdit || _Column.OptionsColumn.ReadOnly || _Column.ColumnEdit is XtraEditors.Repository.RepositoryItemColorEdit || _Check != null || _Column.ColumnEdit is XtraEditors.Repository.RepositoryItemLookUpEdit;
                 _Text.SortMode = OptionsCustomization.AllowSort && _Column.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                 _Text.DefaultCellStyle.Format = _Column.DisplayFormat.FormatString;
                 _Text.DefaultCellStyle.Alignment = ToAlignment(_Column.AppearanceCell.TextOptions.HAlignment);
@@ -971,6 +1012,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DateTime _Date;
                 if (DateTime.TryParse((string)e.Value, out _Date)) { e.Value = _Date.ToString(_Column.DisplayFormat.FormatString); e.FormattingApplied = true; }
             }
+            XtraEditors.Repository.RepositoryItemLookUpEdit _LookUp = _Column.ColumnEdit as XtraEditors.Repository.RepositoryItemLookUpEdit;
+            object _Value = _Row.Table.Columns.Contains(_Column.FieldName) ? _Row[_Column.FieldName] : null;
+            if (_LookUp != null && _LookUp.DataSource is DataTable)
+            {
+                foreach (DataRow _Item in ((DataTable)_LookUp.DataSource).Rows)
+                {
+                    if (string.Equals(Convert.ToString(_Item[_LookUp.ValueMember]), Convert.ToString(_Value))) { e.Value = _Item[_LookUp.DisplayMember]; e.FormattingApplied = true; }
+                }
+            }
             if (_Column.ColumnEdit is XtraEditors.Repository.RepositoryItemColorEdit && e.Value != null && !(e.Value is DBNull))
             {
                 Color _Color = Color.FromArgb(Convert.ToInt32(e.Value));
@@ -999,6 +1049,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void AGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            XtraEditors.Repository.RepositoryItemCheckEdit _Check = ColumnAt(e.ColumnIndex).ColumnEdit as XtraEditors.Repository.RepositoryItemCheckEdit;
+            if (_Check != null)
+            {
+                e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+                bool _Checked = string.Equals(Convert.ToString(GetRowCellValue(e.RowIndex, ColumnAt(e.ColumnIndex))), Convert.ToString(_Check.ValueChecked));
+                Rectangle _Box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 14) / 2, e.CellBounds.Y + (e.CellBounds.Height - 14) / 2, 14, 14);
+                ControlPaint.DrawCheckBox(e.Graphics, _Box, _Checked ? ButtonState.Checked : ButtonState.Normal);
+                e.Handled = true;
+                return;
+            }
             RowCellCustomDrawEventArgs _Args = new RowCellCustomDrawEventArgs { Graphics = e.Graphics, Bounds = e.CellBounds, Column = ColumnAt(e.ColumnIndex), RowHandle = e.RowIndex, CellValue = e.Value };
             CustomDrawCell(this, _Args);
             e.Handled = _Args.Handled;

@@ -81,7 +81,11 @@ namespace rental.Tests
         /// </summary>
         protected static T Get<T>(object pOwner, string pName)
         {
-            return (T)pOwner.GetType().GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(pOwner);
+            for (Type _Type = pOwner.GetType(); ; _Type = _Type.BaseType)
+            {
+                FieldInfo _Field = _Type.GetField(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (_Field != null) return (T)_Field.GetValue(pOwner);
+            }
         }
 
         protected static object Call(object pOwner, string pName, params object[] pArgs)

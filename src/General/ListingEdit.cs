@@ -1,0 +1,186 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using memdb.controls;
+using SeasonWorkshopCore.Database;
+using SeasonWorkshopCore.General.Message;
+
+namespace rental.General
+{
+    /// <summary>
+    /// A listing in RoomTypeEdit's pattern: the rows of one table in a grid, shown in an editform
+    /// with Add, Delete, Save and Close on top. Save writes the added, changed and deleted rows.
+    /// </summary>
+    public partial class ListingEdit : UserControl
+    {
+        protected string TableName = "";
+        protected string Query = "";
+        protected string[] Fields = new string[0];
+
+        public ListingEdit()
+        {
+            InitializeComponent();
+            Common.InitGrid(aMainGridView);
+            Common.SetApperance(aMainGridView, Common.GetFont(14f, FontStyle.Regular));
+        }
+
+        protected GridColumn AddColumn(string pCaption, string pFieldName, int pWidth, FormatType pFormatType = FormatType.None, string pFormatString = "")
+        {
+            return Common.AddNewColumn(aMainGridView, pCaption, pFieldName, pWidth, pFormatType, pFormatString, HorzAlignment.Near, true);
+        }
+
+        /// <summary>
+        /// The column picks its value from pSource's rows by their names.
+        /// </summary>
+        protected void SetLookUp(string pFieldName, string pSourceQuery, string pDisplayMember, string pValueMember)
+        {
+            aMainGridView.Columns[pFieldName].ColumnEdit = new RepositoryItemLookUpEdit { DataSource = Common.DBController.Fill(pSourceQuery), DisplayMember = pDisplayMember, ValueMember = pValueMember };
+        }
+
+        /// <summary>
+        /// A yes/no column stored as 1 and 0.
+        /// </summary>
+        protected void SetCheck(string pFieldName)
+        {
+            aMainGridView.Columns[pFieldName].ColumnEdit = new RepositoryItemCheckEdit { ValueChecked = 1L, ValueUnchecked = 0L };
+        }
+
+        public DataTable GetDataTable()
+        {
+            return ((DataView)aMainGrid.DataSource).Table;
+        }
+
+        public void LoadData()
+        {
+            aMainGrid.DataSource = new DataView(Common.DBController.Fill(Query));
+        }
+
+        public void AddNew()
+        {
+            aMainGridView.AddNewRow();
+            NewRow(aMainGridView.GetFocusedDataRow());
+        }
+
+        /// <summary>
+        /// Fills a new row's starting values.
+        /// </summary>
+        protected virtual void NewRow(DataRow pRow)
+        {
+        }
+
+        public void DeleteFocused()
+        {
+            DataRow _Row = aMainGridView.GetFocusedDataRow();
+            if (_Row != null && Common.ShowMessage("Are you sure to delete?", MessageType.YesNo) == DialogResult.OK)
+            {
+                _Row.Delete();
+            }
+        }
+
+        /// <summary>
+        /// Checks an added or changed row before anything is written; false stops the save.
+        /// </summary>
+        protected virtual bool IsValidate(DataRow pRow)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Runs after the rows are written.
+        /// </summary>
+        protected virtual void Saved()
+        {
+        }
+
+        public bool SaveData()
+        {
+            aMainGridView.CloseEditor();
+            aMainGridView.UpdateCurrentRow();
+            DataTable _Table = GetDataTable();
+            foreach (DataRow _Row in _Table.Rows)
+            {
+                if ((_Row.RowState == DataRowState.Added || _Row.RowState == DataRowState.Modified) && !IsValidate(_Row)) return false;
+            }
+
+            foreach (DataRow _Row in _Table.Rows)
+            {
+                CommandInfo _Command;
+                if (_Row.RowState == DataRowState.Deleted)
+                {
+                    _Command = new CommandInfo(string.Format("delete from [{0}] where _auto_id = @0", TableName), SeasonWorkshopCore.Database.CommandType.Text);
+                    _Command.AddParameter("@0", DbType.Int64, _Row["_auto_id", DataRowVersion.Original]);
+                }
+                else if (_Row.RowState == DataRowState.Added)
+                {
+                    _Command = new CommandInfo(string.Format("insert into [{0}] ({1}) values ({2})", TableName, string.Join(", ", Fields), string.Join(", ", Fields.Select((_Field, _Index) => "@" + (_Index + 1)))), SeasonWorkshopCore.Database.CommandType.Text, true);
+                }
+                else if (_Row.RowState == DataRowState.Modified)
+                {
+                    _Command = new CommandInfo(string.Format("update [{0}] set {1} where _auto_id = @0", TableName, string.Join(", ", Fields.Select((_Field, _Index) => _Field + " = @" + (_Index + 1)))), SeasonWorkshopCore.Database.CommandType.Text);
+                    _Command.AddParameter("@0", DbType.Int64, _Row["_auto_id"]);
+                }
+                else continue;
+
+                if (_Row.RowState != DataRowState.Deleted)
+                {
+                    for (int i = 0; i < Fields.Length; i++)
+                    {
+                        _Command.AddParameter("@" + (i + 1), ToDbType(_Table.Columns[Fields[i]].DataType), _Row[Fields[i]]);
+                    }
+                }
+                if (!Common.DBController.Execute(_Command))
+                {
+                    Common.ShowMessage("Fail to save!\r\n" + _Command.ErrorMessage, MessageType.Error);
+                    return false;
+                }
+                if (_Row.RowState == DataRowState.Added) _Row["_auto_id"] = _Command.ResultAutoID;
+            }
+            _Table.AcceptChanges();
+            Saved();
+            return true;
+        }
+
+        private static DbType ToDbType(Type pType)
+        {
+            if (pType == typeof(long)) return DbType.Int64;
+            if (pType == typeof(decimal)) return DbType.Decimal;
+            if (pType == typeof(DateTime)) return DbType.DateTime;
+            return DbType.String;
+        }
+
+        /// <summary>
+        /// Shows the listing; Add, change and Delete follow the user's pKey-add, -edit and -delete
+        /// keys (all allowed without a key).
+        /// </summary>
+        public bool ShowListing(string pTitle, string pKey)
+        {
+            bool _Add = pKey == null || Common.CheckUserKey(pKey + "-add");
+            bool _Edit = pKey == null || Common.CheckUserKey(pKey + "-edit");
+            bool _Delete = pKey == null || Common.CheckUserKey(pKey + "-delete");
+            aMainGridView.OptionsBehavior.Editable = _Add || _Edit;
+            LoadData();
+
+            using (editform _ListForm = new editform())
+            {
+                _ListForm.ButtonPanelDockStyle = DockStyle.Top;
+                _ListForm.Text = pTitle;
+                _ListForm.AddButton("Add", "add", Keys.F3, true, (sender, e) => AddNew(), null, _Add);
+                _ListForm.AddButton("Delete", "delete", Keys.F5, true, (sender, e) => DeleteFocused(), null, _Delete);
+                _ListForm.AddButton("Save", "save", Keys.F4, false, (sender, e) =>
+                {
+                    if (SaveData()) _ListForm.Close();
+                }, null, _Add || _Edit || _Delete);
+                _ListForm.AddButton("Close", "cancel", Keys.F12, false, (sender, e) => _ListForm.Close());
+                _ListForm.RefreshButton();
+                _ListForm.AddContent(this, true);
+                Common.InitForm(_ListForm);
+                return _ListForm.ShowDialog() == DialogResult.OK;
+            }
+        }
+    }
+}
