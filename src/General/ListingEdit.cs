@@ -21,12 +21,39 @@ namespace rental.General
         protected string TableName = "";
         protected string Query = "";
         protected string[] Fields = new string[0];
+        /// <summary>
+        /// The fields that Save writes over a changed row; Fields when not set.
+        /// </summary>
+        protected string[] UpdateFields = null;
+        /// <summary>
+        /// False: rows are not edited in the grid; Add and Edit open a dialog instead.
+        /// </summary>
+        protected bool EditInGrid = true;
 
         public ListingEdit()
         {
             InitializeComponent();
             Common.InitGrid(aMainGridView);
             Common.SetApperance(aMainGridView, Common.GetFont(14f, FontStyle.Regular));
+            aMainGridView.CellValueChanged += (sender, e) => OnCellChanged(aMainGridView.GetDataRow(e.RowHandle), e.Column.FieldName);
+            aMainGridView.DoubleClick += (sender, e) =>
+            {
+                if (!EditInGrid && _CanEdit) EditFocused();
+            };
+        }
+
+        private bool _CanEdit = true;
+
+        /// <summary>
+        /// Runs when the user changes a cell.
+        /// </summary>
+        protected virtual void OnCellChanged(DataRow pRow, string pFieldName)
+        {
+        }
+
+        public DataRow GetFocusedDataRow()
+        {
+            return aMainGridView.GetFocusedDataRow();
         }
 
         protected GridColumn AddColumn(string pCaption, string pFieldName, int pWidth, FormatType pFormatType = FormatType.None, string pFormatString = "")
@@ -37,9 +64,9 @@ namespace rental.General
         /// <summary>
         /// The column picks its value from pSource's rows by their names.
         /// </summary>
-        protected void SetLookUp(string pFieldName, string pSourceQuery, string pDisplayMember, string pValueMember)
+        protected void SetLookUp(string pFieldName, DataTable pSource, string pDisplayMember, string pValueMember)
         {
-            aMainGridView.Columns[pFieldName].ColumnEdit = new RepositoryItemLookUpEdit { DataSource = Common.DBController.Fill(pSourceQuery), DisplayMember = pDisplayMember, ValueMember = pValueMember };
+            aMainGridView.Columns[pFieldName].ColumnEdit = new RepositoryItemLookUpEdit { DataSource = pSource, DisplayMember = pDisplayMember, ValueMember = pValueMember };
         }
 
         /// <summary>
@@ -55,12 +82,12 @@ namespace rental.General
             return ((DataView)aMainGrid.DataSource).Table;
         }
 
-        public void LoadData()
+        public virtual void LoadData()
         {
             aMainGrid.DataSource = new DataView(Common.DBController.Fill(Query));
         }
 
-        public void AddNew()
+        public virtual void AddNew()
         {
             aMainGridView.AddNewRow();
             NewRow(aMainGridView.GetFocusedDataRow());
@@ -73,10 +100,25 @@ namespace rental.General
         {
         }
 
-        public void DeleteFocused()
+        /// <summary>
+        /// Opens the focused row's dialog, for listings that are not edited in the grid.
+        /// </summary>
+        public virtual void EditFocused()
+        {
+        }
+
+        /// <summary>
+        /// Says why a row may not go; true when it may.
+        /// </summary>
+        protected virtual bool CanDelete(DataRow pRow)
+        {
+            return true;
+        }
+
+        public virtual void DeleteFocused()
         {
             DataRow _Row = aMainGridView.GetFocusedDataRow();
-            if (_Row != null && Common.ShowMessage("Are you sure to delete?", MessageType.YesNo) == DialogResult.OK)
+            if (_Row != null && CanDelete(_Row) && Common.ShowMessage("Are you sure to delete?", MessageType.YesNo) == DialogResult.OK)
             {
                 _Row.Delete();
             }
@@ -121,7 +163,7 @@ namespace rental.General
                 }
                 else if (_Row.RowState == DataRowState.Modified)
                 {
-                    _Command = new CommandInfo(string.Format("update [{0}] set {1} where _auto_id = @0", TableName, string.Join(", ", Fields.Select((_Field, _Index) => _Field + " = @" + (_Index + 1)))), SeasonWorkshopCore.Database.CommandType.Text);
+                    _Command = new CommandInfo(string.Format("update [{0}] set {1} where _auto_id = @0", TableName, string.Join(", ", (UpdateFields ?? Fields).Select(_Field => _Field + " = @" + (Array.IndexOf(Fields, _Field) + 1)))), SeasonWorkshopCore.Database.CommandType.Text);
                     _Command.AddParameter("@0", DbType.Int64, _Row["_auto_id"]);
                 }
                 else continue;
@@ -162,7 +204,8 @@ namespace rental.General
             bool _Add = pKey == null || Common.CheckUserKey(pKey + "-add");
             bool _Edit = pKey == null || Common.CheckUserKey(pKey + "-edit");
             bool _Delete = pKey == null || Common.CheckUserKey(pKey + "-delete");
-            aMainGridView.OptionsBehavior.Editable = _Add || _Edit;
+            _CanEdit = _Edit;
+            aMainGridView.OptionsBehavior.Editable = EditInGrid && (_Add || _Edit);
             LoadData();
 
             using (editform _ListForm = new editform())
@@ -170,11 +213,15 @@ namespace rental.General
                 _ListForm.ButtonPanelDockStyle = DockStyle.Top;
                 _ListForm.Text = pTitle;
                 _ListForm.AddButton("Add", "add", Keys.F3, true, (sender, e) => AddNew(), null, _Add);
+                if (!EditInGrid) _ListForm.AddButton("Edit", "edit", Keys.F6, true, (sender, e) => EditFocused(), null, _Edit);
                 _ListForm.AddButton("Delete", "delete", Keys.F5, true, (sender, e) => DeleteFocused(), null, _Delete);
-                _ListForm.AddButton("Save", "save", Keys.F4, false, (sender, e) =>
+                if (EditInGrid)
                 {
-                    if (SaveData()) _ListForm.Close();
-                }, null, _Add || _Edit || _Delete);
+                    _ListForm.AddButton("Save", "save", Keys.F4, false, (sender, e) =>
+                    {
+                        if (SaveData()) _ListForm.Close();
+                    }, null, _Add || _Edit || _Delete);
+                }
                 _ListForm.AddButton("Close", "cancel", Keys.F12, false, (sender, e) => _ListForm.Close());
                 _ListForm.RefreshButton();
                 _ListForm.AddContent(this, true);

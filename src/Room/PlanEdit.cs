@@ -20,7 +20,7 @@ namespace rental.Room
             AddColumn("Count", "plan_count", 80);
             AddColumn("Room No", "plan_room_no", 100);
             AddColumn("Other Rooms", "plan_allow_other", 120);
-            SetLookUp("plan_interval", "select int_id, int_name from PlanInterval order by int_id", "int_name", "int_id");
+            SetLookUp("plan_interval", Common.DBController.Fill("select int_id, int_name from PlanInterval order by int_id"), "int_name", "int_id");
             SetCheck("plan_allow_other");
         }
 

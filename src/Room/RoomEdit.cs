@@ -19,7 +19,7 @@ namespace rental.Room
             AddColumn("Enabled", "room_enabled", 80);
             AddColumn("Queue", "room_queue", 80);
             AddColumn("Remark", "room_remark", 300);
-            SetLookUp("room_type_auto_id", string.Format("select _auto_id, lst_name from Listings where lst_type = {0} order by lst_index", (int)ListingType.RoomType), "lst_name", "_auto_id");
+            SetLookUp("room_type_auto_id", Common.DBController.Fill(string.Format("select _auto_id, lst_name from Listings where lst_type = {0} order by lst_index", (int)ListingType.RoomType)), "lst_name", "_auto_id");
             SetCheck("room_enabled");
             SetCheck("room_queue");
         }
