@@ -290,7 +290,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnCreateControl()
         {
-            ShowCheckBox = ShowCheckBox || Properties.AllowNullInput == DefaultBoolean.True;
+            if (Properties.AllowNullInput == DefaultBoolean.False) ShowCheckBox = false;
             base.OnCreateControl();
         }
     }

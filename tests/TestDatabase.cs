@@ -107,17 +107,25 @@ namespace rental.Tests
         }
 
         /// <summary>
-        /// Answers the message boxes that pAction shows with pAnswer, and gives back their texts.
+        /// Answers the message boxes that pAction shows with pAnswer, and gives back their texts;
+        /// pDialog fills any other dialog it opens.
         /// </summary>
-        protected static List<string> Answer(DialogResult pAnswer, Action pAction)
+        protected static List<string> Answer(DialogResult pAnswer, Action pAction, Action<Form> pDialog = null)
         {
             List<string> _Texts = new List<string>();
+            List<Form> _Filled = new List<Form>();
             using (Timer _Timer = new Timer { Interval = 100 })
             {
                 _Timer.Tick += (sender, e) =>
                 {
                     foreach (Form _Form in Application.OpenForms)
                     {
+                        if (pDialog != null && _Form.Modal && _Form.Visible && !_Form.GetType().Name.Contains("MessageBox") && !_Filled.Contains(_Form))
+                        {
+                            _Filled.Add(_Form);
+                            pDialog(_Form);
+                            break;
+                        }
                         if (!_Form.GetType().Name.Contains("MessageBox")) continue;
                         FieldInfo _Text = _Form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         _Texts.Add(_Text == null ? _Form.Text : (string)_Text.GetValue(_Form));
