@@ -698,6 +698,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public int PrevFocusedRowHandle { get; set; }
+        public int FocusedRowHandle { get; set; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
     public class GridOptionsView
     {
         public bool ShowIndicator { get; set; } = true;
@@ -794,6 +802,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0) CellValueChanged(this, new CellValueChangedEventArgs { RowHandle = e.RowIndex, Column = ColumnAt(e.ColumnIndex), Value = aGrid[e.ColumnIndex, e.RowIndex].Value });
             };
             aGrid.DataError += (sender, e) => { e.ThrowException = false; };
+            int _Focused = InvalidRowHandle;
+            aGrid.CurrentCellChanged += (sender, e) =>
+            {
+                if (FocusedRowHandle == _Focused) return;
+                FocusedRowChangedEventArgs _Args = new FocusedRowChangedEventArgs { PrevFocusedRowHandle = _Focused, FocusedRowHandle = FocusedRowHandle };
+                _Focused = FocusedRowHandle;
+                FocusedRowChanged(this, _Args);
+            };
 
             aGrid.ColumnWidthChanged += (sender, e) => { if (e.Column.Tag is GridColumn) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
             Appearance.Row.Changed += (sender, e) => ApplyAppearance();
@@ -813,6 +829,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler DoubleClick = delegate { };
         public event KeyEventHandler KeyDown = delegate { };
         public event CellValueChangedEventHandler CellValueChanged = delegate { };
+        public event FocusedRowChangedEventHandler FocusedRowChanged = delegate { };
         public event RowCellCustomDrawEventHandler CustomDrawCell = delegate { };
 
         public GridControl GridControl

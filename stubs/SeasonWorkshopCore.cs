@@ -32,6 +32,7 @@ namespace SeasonWorkshopCore.Database
     public enum CommandType
     {
         Text
+        , Sql
     }
 
     public class DatabaseInfo

@@ -45,8 +45,21 @@ namespace memdb.controls
         }
     }
 
+    /// <summary>
+    /// A number box; whole numbers only unless AllowDecimal.
+    /// </summary>
     public class numberinput : NumericUpDown
     {
+        public numberinput()
+        {
+            Maximum = 100000;
+        }
+
+        public bool AllowDecimal
+        {
+            get { return DecimalPlaces > 0; }
+            set { DecimalPlaces = value ? 2 : 0; }
+        }
     }
 
     /// <summary>

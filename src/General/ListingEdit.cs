@@ -36,6 +36,7 @@ namespace rental.General
             Common.InitGrid(aMainGridView);
             Common.SetApperance(aMainGridView, Common.GetFont(14f, FontStyle.Regular));
             aMainGridView.CellValueChanged += (sender, e) => OnCellChanged(aMainGridView.GetDataRow(e.RowHandle), e.Column.FieldName);
+            aMainGridView.FocusedRowChanged += (sender, e) => OnRowFocused(aMainGridView.GetDataRow(e.FocusedRowHandle));
             aMainGridView.DoubleClick += (sender, e) =>
             {
                 if (!EditInGrid && _CanEdit) EditFocused();
@@ -48,6 +49,13 @@ namespace rental.General
         /// Runs when the user changes a cell.
         /// </summary>
         protected virtual void OnCellChanged(DataRow pRow, string pFieldName)
+        {
+        }
+
+        /// <summary>
+        /// Runs when another row gets the focus.
+        /// </summary>
+        protected virtual void OnRowFocused(DataRow pRow)
         {
         }
 
