@@ -153,9 +153,11 @@ namespace memdb.controls
         {
             aButtonPanel.Dock = DockStyle.Fill;
             aButtonPanel.FlowDirection = FlowDirection.TopDown;
+            Font = new Font("Microsoft JhengHei UI", 14f);
             aTitle.Dock = DockStyle.Top;
-            aTitle.Height = 40;
-            aTitle.Font = new Font(Font.FontFamily, 16f);
+            aTitle.Height = 50;
+            aTitle.TextAlign = ContentAlignment.MiddleCenter;
+            aTitle.Font = new Font(Font.FontFamily, 18f, FontStyle.Bold);
             Controls.Add(aTitle);
         }
 

@@ -19,7 +19,7 @@ namespace rental.Tests
         {
             foreach (Control _Control in pForm.Controls)
             {
-                if (_Control is Button && _Control.Text.StartsWith(pCaption)) return _Control.Enabled;
+                if (_Control is Button && System.Text.RegularExpressions.Regex.IsMatch(_Control.Text, "^" + pCaption + "( (F[0-9]+|Escape))?$")) return _Control.Enabled;
                 if (_Control.HasChildren)
                 {
                     try { return Enabled(_Control, pCaption); }
