@@ -154,6 +154,7 @@ namespace memdb.controls
             aButtonPanel.Dock = DockStyle.Fill;
             aButtonPanel.FlowDirection = FlowDirection.TopDown;
             Font = new Font("Microsoft JhengHei UI", 14f);
+            ClientSize = new Size(760, 420);
             aTitle.Dock = DockStyle.Top;
             aTitle.Height = 50;
             aTitle.TextAlign = ContentAlignment.MiddleCenter;
