@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 using SeasonWorkshopCore.General.Message;
 
@@ -19,7 +20,7 @@ namespace rental.Room
         {
             TableName = "InvoiceDetails";
             Fields = new[] { "item_inv_auto_id", "item_type", "item_auto_id", "item_cus_auto_id", "item_name", "item_qty", "item_price", "item_count", "item_startdate", "item_enddate", "item_expirydate", "item_room_no", "item_remain" };
-            UpdateFields = new[] { "item_inv_auto_id", "item_type", "item_auto_id", "item_cus_auto_id", "item_name", "item_qty", "item_price", "item_count", "item_startdate", "item_enddate", "item_expirydate", "item_room_no" };
+            UpdateFields = Fields.Where(_Field => _Field != "item_remain").ToArray();
             AddColumn("Plan / Product", "item_key", 180);
             AddColumn("Name", "item_name", 180);
             AddColumn("Qty", "item_qty", 60);
