@@ -768,7 +768,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 XtraEditors.Repository.RepositoryItemCheckEdit _Check = _Column.ColumnEdit as XtraEditors.Repository.RepositoryItemCheckEdit;
                 if (_Check != null && OptionsBehavior.Editable && _Column.OptionsColumn.AllowEdit)
                 {
-                    bool _Checked = string.Equals(Convert.ToString(GetRowCellValue(e.RowIndex, _Column)), Convert.ToString(_Check.ValueChecked));
+                    bool _Checked = IsChecked(e.RowIndex, _Column, _Check);
                     SetRowCellValue(e.RowIndex, _Column, _Checked ? _Check.ValueUnchecked : _Check.ValueChecked);
                     CellValueChanged(this, new CellValueChangedEventArgs { RowHandle = e.RowIndex, Column = _Column, Value = GetRowCellValue(e.RowIndex, _Column) });
                 }
@@ -955,6 +955,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             using (FileStream _File = new FileStream(pFileName, FileMode.Create, FileAccess.Write)) _Book.Write(_File);
         }
 
+        private bool IsChecked(int pRowHandle, GridColumn pColumn, XtraEditors.Repository.RepositoryItemCheckEdit pCheck)
+        {
+            return string.Equals(Convert.ToString(GetRowCellValue(pRowHandle, pColumn)), Convert.ToString(pCheck.ValueChecked));
+        }
+
         private GridColumn ColumnAt(int pIndex)
         {
             return aGrid.Columns[pIndex].Tag as GridColumn;
@@ -1070,7 +1075,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_Check != null)
             {
                 e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
-                bool _Checked = string.Equals(Convert.ToString(GetRowCellValue(e.RowIndex, ColumnAt(e.ColumnIndex))), Convert.ToString(_Check.ValueChecked));
+                bool _Checked = IsChecked(e.RowIndex, ColumnAt(e.ColumnIndex), _Check);
                 Rectangle _Box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 14) / 2, e.CellBounds.Y + (e.CellBounds.Height - 14) / 2, 14, 14);
                 ControlPaint.DrawCheckBox(e.Graphics, _Box, _Checked ? ButtonState.Checked : ButtonState.Normal);
                 e.Handled = true;

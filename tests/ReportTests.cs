@@ -17,16 +17,7 @@ namespace rental.Tests
         /// </summary>
         internal static bool Enabled(Control pForm, string pCaption)
         {
-            foreach (Control _Control in pForm.Controls)
-            {
-                if (_Control is Button && System.Text.RegularExpressions.Regex.IsMatch(_Control.Text, "^" + pCaption + "( (F[0-9]+|Escape))?$")) return _Control.Enabled;
-                if (_Control.HasChildren)
-                {
-                    try { return Enabled(_Control, pCaption); }
-                    catch (InvalidOperationException) { }
-                }
-            }
-            throw new InvalidOperationException(pCaption);
+            return AllControls(pForm).First(_Control => _Control is Button && System.Text.RegularExpressions.Regex.IsMatch(_Control.Text, "^" + pCaption + "( (F[0-9]+|Escape))?$")).Enabled;
         }
 
         [Fact]

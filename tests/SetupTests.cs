@@ -20,17 +20,8 @@ namespace rental.Tests
             using (SystemSetupForm _Setup = new SystemSetupForm())
             {
                 _Setup.Show();
-                Button _Button = Find(_Setup).First(_Control => _Control is Button && _Control.Text.StartsWith(pCaption)) as Button;
+                Button _Button = AllControls(_Setup).First(_Control => _Control is Button && _Control.Text.StartsWith(pCaption)) as Button;
                 return Answer(pAnswer, _Button.PerformClick, pDialog);
-            }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Find(Control pParent)
-        {
-            foreach (Control _Control in pParent.Controls)
-            {
-                yield return _Control;
-                foreach (Control _Child in Find(_Control)) yield return _Child;
             }
         }
 

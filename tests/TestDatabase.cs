@@ -88,6 +88,18 @@ namespace rental.Tests
             }
         }
 
+        /// <summary>
+        /// Every control under pParent, at any depth.
+        /// </summary>
+        protected internal static IEnumerable<Control> AllControls(Control pParent)
+        {
+            foreach (Control _Control in pParent.Controls)
+            {
+                yield return _Control;
+                foreach (Control _Child in AllControls(_Control)) yield return _Child;
+            }
+        }
+
         protected static object Call(object pOwner, string pName, params object[] pArgs)
         {
             return pOwner.GetType().GetMethod(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(pOwner, pArgs);
