@@ -914,10 +914,25 @@ namespace DevExpress.XtraGrid.Views.Grid
             aGrid.EndEdit();
         }
 
+        private bool _UpdatingRow;
+
+        /// <summary>
+        /// Commits the row being edited; a call made while that commit runs (from a
+        /// CellValueChanged handler) does not commit it again.
+        /// </summary>
         public void UpdateCurrentRow()
         {
-            aGrid.EndEdit();
-            if (aGrid.CurrentRow != null && aGrid.CurrentRow.DataBoundItem is DataRowView) ((DataRowView)aGrid.CurrentRow.DataBoundItem).EndEdit();
+            if (_UpdatingRow) return;
+            _UpdatingRow = true;
+            try
+            {
+                aGrid.EndEdit();
+                if (aGrid.CurrentRow != null && aGrid.CurrentRow.DataBoundItem is DataRowView) ((DataRowView)aGrid.CurrentRow.DataBoundItem).EndEdit();
+            }
+            finally
+            {
+                _UpdatingRow = false;
+            }
         }
 
         public void AddNewRow()

@@ -113,8 +113,85 @@ namespace SeasonWorkshopCore.Database
             using (SqliteCommand _Command = new SqliteCommand(Translate(pQuery), _Connection))
             using (SqliteDataReader _Reader = _Command.ExecuteReader())
             {
-                return Read(_Reader);
+                return Read(_Reader, ExpressionTypes(_Command.CommandText));
             }
+        }
+
+        /// <summary>
+        /// The type of each aliased expression in the query's select list, as the server gives
+        /// it from the expression alone: count is an integer, a literal its own kind, substr
+        /// text, a cast its type, and sum, min, max or isnull of a column that column's type.
+        /// </summary>
+        private Dictionary<string, string> ExpressionTypes(string pQuery)
+        {
+            Dictionary<string, string> _Types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            Match _Select = Regex.Match(pQuery, @"^\s*select\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            List<string> _Items = _Select.Success ? Split(Regex.Split(_Select.Groups[1].Value, @"\sfrom\s", RegexOptions.IgnoreCase)[0], ',') : null;
+            Dictionary<string, string> _Columns = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (string _Item in _Items ?? new List<string>())
+            {
+                Match _Alias = Regex.Match(_Item, @"^(.*)\sas\s+\[?(\w+)\]?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+                if (!_Alias.Success) continue;
+                if (_Columns.Count == 0)
+                {
+                    // The declared type of every column in the database; this query has no alias.
+                    foreach (DataRow _Column in Fill("select p.name, p.type from sqlite_master m join pragma_table_info(m.name) p where m.type = 'table'").Rows)
+                    {
+                        _Columns[_Column[0].ToString()] = _Column[1].ToString();
+                    }
+                }
+                _Types[_Alias.Groups[2].Value] = ExpressionType(_Alias.Groups[1].Value, _Columns);
+            }
+            return _Types;
+        }
+
+        private static string ExpressionType(string pExpression, Dictionary<string, string> pColumns)
+        {
+            string _Expression = pExpression.Trim(), _Type;
+            if (Regex.IsMatch(_Expression, @"^'.*'$", RegexOptions.Singleline)) return "VARCHAR";
+            if (Regex.IsMatch(_Expression, @"^-?\d+$")) return "INTEGER";
+            if (Regex.IsMatch(_Expression, @"^-?\d*\.\d+$")) return "DECIMAL";
+            if (pColumns.TryGetValue(Regex.Replace(_Expression, @"^\[?\w+\]?\.", "").Trim('[', ']'), out _Type)) return _Type;
+            Match _Call = Regex.Match(_Expression, @"^(\w+)\s*\((.*)\)$", RegexOptions.Singleline);
+            List<string> _Arguments = _Call.Success ? Split(_Call.Groups[2].Value, ',') : null;
+            if (_Arguments == null) return "";
+            switch (_Call.Groups[1].Value.ToLowerInvariant())
+            {
+                case "count": return "INTEGER";
+                case "substr": return "VARCHAR";
+                case "cast": return Regex.Match(_Arguments[0], @"\sas\s+(\w+)\s*$", RegexOptions.IgnoreCase).Groups[1].Value;
+                case "sum":
+                case "min":
+                case "max":
+                case "ifnull": return ExpressionType(_Arguments[0], pColumns);
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// The parts of pText between the separators outside brackets and quotes; null when its
+        /// brackets do not pair.
+        /// </summary>
+        private static List<string> Split(string pText, char pSeparator)
+        {
+            List<string> _Parts = new List<string>();
+            int _Depth = 0, _Start = 0;
+            bool _Quoted = false;
+            for (int i = 0; i < pText.Length; i++)
+            {
+                char _Char = pText[i];
+                if (_Char == '\'') _Quoted = !_Quoted;
+                else if (_Quoted) continue;
+                else if (_Char == '(') _Depth++;
+                else if (_Char == ')' && --_Depth < 0) return null;
+                else if (_Char == pSeparator && _Depth == 0)
+                {
+                    _Parts.Add(pText.Substring(_Start, i - _Start));
+                    _Start = i + 1;
+                }
+            }
+            _Parts.Add(pText.Substring(_Start));
+            return _Depth == 0 ? _Parts : null;
         }
 
         public bool ExecuteQuery(string pQuery)
@@ -185,12 +262,17 @@ namespace SeasonWorkshopCore.Database
             return pValue;
         }
 
-        private static DataTable Read(SqliteDataReader pReader)
+        private static DataTable Read(SqliteDataReader pReader, Dictionary<string, string> pExpressionTypes)
         {
             DataTable _Table = new DataTable();
             List<object[]> _Rows = new List<object[]>();
             string[] _Declared = new string[pReader.FieldCount];
-            for (int i = 0; i < pReader.FieldCount; i++) _Declared[i] = (pReader.GetDataTypeName(i) ?? "").ToUpperInvariant();
+            for (int i = 0; i < pReader.FieldCount; i++)
+            {
+                _Declared[i] = pReader.GetDataTypeName(i) ?? "";
+                if (_Declared[i].Length == 0) pExpressionTypes.TryGetValue(pReader.GetName(i), out _Declared[i]);
+                _Declared[i] = (_Declared[i] ?? "").ToUpperInvariant();
+            }
             while (pReader.Read())
             {
                 object[] _Values = new object[pReader.FieldCount];
@@ -198,7 +280,7 @@ namespace SeasonWorkshopCore.Database
                 {
                     if (pReader.IsDBNull(i)) _Values[i] = DBNull.Value;
                     else if (_Declared[i].StartsWith("DATE")) _Values[i] = DateTime.Parse(pReader.GetString(i), CultureInfo.InvariantCulture);
-                    else _Values[i] = pReader.GetValue(i);
+                    else _Values[i] = pReader.GetValue(i) is float ? pReader.GetDouble(i) : pReader.GetValue(i);
                 }
                 _Rows.Add(_Values);
             }

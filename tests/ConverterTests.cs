@@ -17,7 +17,7 @@ namespace rental.Tests
             DBController _Single = Common.OpenDatabase(_Info);
             const string _Rates = "create table Rates (_auto_id integer primary key, rate_name varchar(20), rate_value real, rate_code varchar(10))";
             Assert.True(_Single.ExecuteQuery(_Rates));
-            Assert.True(_Single.ExecuteQuery("insert into Rates values (4, 'low', 0.5, 'L'), (9, 'high', 2.25, 'H')"));
+            Assert.True(_Single.ExecuteQuery("insert into Rates values (4, 'low', 0.5, 'L'), (9, 'high', 0.1, 'H')"));
             Assert.True(_Single.ExecuteQuery("insert into Customer (_auto_id, cus_login, cus_othername) values (12, 'imported', 'Imported')"));
             Sql(_Rates);
             AddMember("replaced");
@@ -32,7 +32,7 @@ namespace rental.Tests
             Assert.Empty(_Errors);
             Assert.Contains("Rates", _Finished);
             Assert.Equal("H", Scalar("select rate_code from Rates where _auto_id = 9"));
-            Assert.Equal(2.25, Convert.ToDouble(Scalar("select rate_value from Rates where _auto_id = 9")));
+            Assert.Equal(0.1, Convert.ToDouble(Scalar("select rate_value from Rates where _auto_id = 9")));
             Assert.Equal("imported", Scalar("select cus_login from Customer"));
             Assert.Equal(12L, Convert.ToInt64(Scalar("select _auto_id from Customer")));
         }

@@ -29,6 +29,12 @@ namespace rental.Tests
             Assert.Equal(9L, Convert.ToInt64(_Summary.Rows[0]["totalcount"]));
             Assert.Equal(3L, Convert.ToInt64(_Summary.Rows[1]["totalcount"]));
             Assert.Equal(3098.40, Convert.ToDouble(_Summary.Rows[1]["total"]), 0.001);
+
+            _Summary = _Mortgage.GetMortgageSummary(7, new DateTime(2026, 6, 1), new DateTime(2026, 8, 31));
+            Assert.Equal(3L, Convert.ToInt64(_Summary.Rows[0]["totalcount"]));
+            Assert.Equal(3098.40, Convert.ToDouble(_Summary.Rows[0]["total"]), 0.001);
+            Assert.Equal(0L, Convert.ToInt64(_Summary.Rows[1]["totalcount"]));
+            Assert.Equal(0.0, Convert.ToDouble(_Summary.Rows[1]["total"]));
             Assert.Equal(new DateTime(2026, 3, 31), Convert.ToDateTime(_Mortgage.GetMortgageLastDate(7, Mortgage.MortgageDateType.LastPaid)["flp_date"]));
         }
     }

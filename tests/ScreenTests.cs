@@ -171,9 +171,10 @@ namespace rental.Tests
             Host(_Edit);
             _Edit.LoadData();
             _Edit.AddNew();
-            DataRow _Row = Get<GridView>(_Edit, "aMainGridView").GetFocusedDataRow();
-            _Row["lst_name"] = "Booth";
-            _Row["lst_index"] = 3;
+            GridView _View = Get<GridView>(_Edit, "aMainGridView");
+            DataRow _Row = _View.GetFocusedDataRow();
+            Type(_View, 0, "lst_name", "Booth");
+            Type(_View, 0, "lst_index", "3");
             _Row["lst_forecolor"] = -1;
             _Row["lst_backcolor"] = -16776961;
             _Row["lst_remark"] = "quiet";

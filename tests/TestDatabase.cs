@@ -100,6 +100,22 @@ namespace rental.Tests
             }
         }
 
+        /// <summary>
+        /// Types pText into the grid's cell as a user does: the cell is focused, edited in its
+        /// editor, and left with Tab.
+        /// </summary>
+        protected static void Type(DevExpress.XtraGrid.Views.Grid.GridView pView, int pRowHandle, string pFieldName, string pText)
+        {
+            DataGridView _Grid = Get<DataGridView>(pView, "aGrid");
+            _Grid.Focus();
+            _Grid.CurrentCell = _Grid[pFieldName, pRowHandle];
+            Assert.True(_Grid.BeginEdit(true), pFieldName + " cannot be edited");
+            _Grid.EditingControl.Text = pText;
+            _Grid.NotifyCurrentCellDirty(true);
+            Call(_Grid, "ProcessTabKey", Keys.Tab);
+            Application.DoEvents();
+        }
+
         protected static object Call(object pOwner, string pName, params object[] pArgs)
         {
             return pOwner.GetType().GetMethod(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(pOwner, pArgs);
