@@ -53,6 +53,16 @@ namespace rental.Tests
         }
 
         [Fact]
+        public void RunningBookingIsChangedWhileItsMemberIsCheckedIn()
+        {
+            Helper.AddBooking("A1", 1, 1, 1, Today.AddDays(-1), Today.AddDays(3), "");
+            Sql("insert into RoomLog (rlog_room_no, rlog_date, rlog_cus_auto_id, rlog_start_time, rlog_is_book) values ('A1', '{0:yyyy/MM/dd}', 1, '{0:yyyy/MM/dd} 09:00:00', 0)", Today);
+            Assert.True(_Screen.LoadMember("1001"));
+            Assert.Empty(Answer(DialogResult.OK, () => Assert.True(_Screen.ChangeBooking()), Fill("A1", Today.AddDays(4))));
+            Assert.Equal(Today.AddDays(4), Convert.ToDateTime(Scalar("select book_end_date from RoomBooking")));
+        }
+
+        [Fact]
         public void OverlappingBookingIsRefusedWithTheBlockedDays()
         {
             Helper.AddBooking("A1", 1, 1, 1, Today.AddDays(2), Today.AddDays(3), "");

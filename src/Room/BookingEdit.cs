@@ -71,8 +71,10 @@ namespace rental.Room
             long _BookingAutoID = Convert.ToInt64(_Booking["_auto_id"]);
             BookingInfoEdit _Edit = null;
             if (!BookingInfoEdit.ShowEdit(_BookingAutoID, Convert.ToInt32(memdb.main.GetValue(_Booking, "item_remain", 0)), ref _Edit)) return false;
-            if (Convert.ToDateTime(_Booking["book_end_date"]) < Common.DBController.GetSystemDateTime().Date) return false;
-            if (!_Edit.CheckAvailable(_Edit.StartDate, _BookingAutoID)) return false;
+            DateTime _Today = Common.DBController.GetSystemDateTime().Date;
+            if (Convert.ToDateTime(_Booking["book_end_date"]) < _Today) return false;
+            // Only the days that can still change are checked: from tomorrow once it has started.
+            if (!_Edit.CheckAvailable(_Edit.StartDate > _Today ? _Edit.StartDate : _Today.AddDays(1), _BookingAutoID)) return false;
 
             CommandInfo _Command = new CommandInfo(@"update RoomBooking set book_room_no = @1, book_start_date = @2, book_end_date = @3
                                                     , book_start_time = @4, book_end_time = @5 where _auto_id = @0", SeasonWorkshopCore.Database.CommandType.Text);
