@@ -746,6 +746,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public const int InvalidRowHandle = -2147483648;
         private GridControl _GridControl;
         private readonly DataGridView aGrid = new DataGridView();
+        /// <summary>
+        /// A look-up column's values, offered under the cell that was clicked.
+        /// </summary>
+        private readonly ContextMenuStrip aPickMenu = new ContextMenuStrip();
 
         public GridView()
         {
@@ -776,18 +780,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (_LookUp != null && _LookUp.DataSource is DataTable && OptionsBehavior.Editable && _Column.OptionsColumn.AllowEdit)
                 {
                     int _RowHandle = e.RowIndex;
-                    ContextMenuStrip _Menu = new ContextMenuStrip();
+                    aPickMenu.Items.Clear();
                     foreach (DataRow _Item in ((DataTable)_LookUp.DataSource).Rows)
                     {
                         object _Value = _Item[_LookUp.ValueMember];
-                        _Menu.Items.Add(_Item[_LookUp.DisplayMember].ToString(), null, (s, a) =>
+                        aPickMenu.Items.Add(_Item[_LookUp.DisplayMember].ToString(), null, (s, a) =>
                         {
                             SetRowCellValue(_RowHandle, _Column, _Value);
                             CellValueChanged(this, new CellValueChangedEventArgs { RowHandle = _RowHandle, Column = _Column, Value = _Value });
                         });
                     }
                     Rectangle _Cell = aGrid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
-                    _Menu.Show(aGrid, new Point(_Cell.Left, _Cell.Bottom));
+                    aPickMenu.Show(aGrid, new Point(_Cell.Left, _Cell.Bottom));
                 }
                 RowCellClick(this, new RowCellClickEventArgs(e, e.RowIndex, _Column, aGrid[e.ColumnIndex, e.RowIndex].Value ?? ""));
             };

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using rental.Room;
 using Xunit;
 
@@ -18,29 +20,35 @@ namespace rental.Tests
         }
 
         /// <summary>
-        /// A new invoice for the member selling pQty of the plan, saved through the invoice screen.
+        /// Adds an invoice through its dialog: the member, an item row with pPlan picked (none when
+        /// null) and pQty typed, then Save. Gives back the messages shown.
         /// </summary>
-        private long Sell(int pQty)
+        private System.Collections.Generic.List<string> Sell(int pQty, string pPlan = "H10 Plan H10")
         {
-            InvoiceInfoEdit _Edit = new InvoiceInfoEdit();
-            Host(_Edit);
-            _Edit.LoadData(-1);
-            Get<ComboBox>(_Edit, "aMember").SelectedValue = _Member;
-            InvoiceItemEdit _Items = Get<InvoiceItemEdit>(_Edit, "aItems");
-            _Items.AddNew();
-            DataRow _Row = _Items.GetFocusedDataRow();
-            _Row["item_key"] = "0-" + _Plan;
-            Call(_Items, "OnCellChanged", _Row, "item_key");
-            _Row["item_qty"] = pQty;
-            Assert.True(_Edit.SaveData());
-            return LastID("Invoice");
+            return Answer(DialogResult.OK, () => InvoiceInfoEdit.ShowEdit(-1), _Form =>
+            {
+                InvoiceInfoEdit _Edit = TestDatabase.AllControls(_Form).OfType<InvoiceInfoEdit>().First();
+                Get<ComboBox>(_Edit, "aMember").SelectedValue = _Member;
+                TestDatabase.AllControls(_Form).OfType<Button>().First(_Button => _Button.Text.StartsWith("Add Item")).PerformClick();
+                GridView _View = Get<GridView>(Get<InvoiceItemEdit>(_Edit, "aItems"), "aMainGridView");
+                if (pPlan != null) Pick(_View, 0, "item_key", pPlan);
+                Type(_View, 0, "item_qty", pQty.ToString());
+                _Form.BeginInvoke((Action)(() =>
+                {
+                    TestDatabase.AllControls(_Form).OfType<Button>().First(_Button => _Button.Text.StartsWith("Save")).PerformClick();
+                    if (_Form.DialogResult == DialogResult.None) _Form.Close();
+                }));
+            });
         }
 
         [Fact]
         public void SoldPlanIsAPackageWithItsRemain()
         {
             Common.SetInvoiceCode(1, "INV0099");
-            long _Invoice = Sell(2);
+            Assert.Equal("Please select a plan or product!", Assert.Single(Sell(2, null)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from Invoice")));
+            Assert.Empty(Sell(2));
+            long _Invoice = LastID("Invoice");
             Assert.Equal("INV0099", Scalar("select inv_code from Invoice where _auto_id = {0}", _Invoice));
             Assert.Equal("INV0100", Common.GetInvoiceCode(1));
             Assert.Equal(20, Remain(LastID("InvoiceDetails")));
@@ -73,7 +81,8 @@ namespace rental.Tests
         [Fact]
         public void RemainChangesOnlyWithTheEditRemainKey()
         {
-            long _Invoice = Sell(1);
+            Sell(1);
+            long _Invoice = LastID("Invoice");
             long _Item = LastID("InvoiceDetails");
             Common.LoginUser = new Common.UserInfo { AutoID = 2, Name = "Clerk" };
 

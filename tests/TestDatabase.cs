@@ -116,6 +116,19 @@ namespace rental.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Clicks a look-up cell and picks pText from the values it offers.
+        /// </summary>
+        protected static void Pick(DevExpress.XtraGrid.Views.Grid.GridView pView, int pRowHandle, string pFieldName, string pText)
+        {
+            DataGridView _Grid = Get<DataGridView>(pView, "aGrid");
+            Call(_Grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(_Grid.Columns[pFieldName].Index, pRowHandle, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            foreach (ToolStripItem _Item in Get<ContextMenuStrip>(pView, "aPickMenu").Items)
+            {
+                if (_Item.Text == pText) _Item.PerformClick();
+            }
+        }
+
         protected static object Call(object pOwner, string pName, params object[] pArgs)
         {
             return pOwner.GetType().GetMethod(pName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(pOwner, pArgs);

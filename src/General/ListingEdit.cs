@@ -147,16 +147,24 @@ namespace rental.General
         {
         }
 
-        public bool SaveData()
+        /// <summary>
+        /// Ends the grid's edit and checks the added and changed rows; false when one is refused.
+        /// </summary>
+        public bool CheckData()
         {
             aMainGridView.CloseEditor();
             aMainGridView.UpdateCurrentRow();
-            DataTable _Table = GetDataTable();
-            foreach (DataRow _Row in _Table.Rows)
+            foreach (DataRow _Row in GetDataTable().Rows)
             {
                 if ((_Row.RowState == DataRowState.Added || _Row.RowState == DataRowState.Modified) && !IsValidate(_Row)) return false;
             }
+            return true;
+        }
 
+        public bool SaveData()
+        {
+            if (!CheckData()) return false;
+            DataTable _Table = GetDataTable();
             foreach (DataRow _Row in _Table.Rows)
             {
                 CommandInfo _Command;
@@ -201,6 +209,15 @@ namespace rental.General
             if (pType == typeof(decimal)) return DbType.Decimal;
             if (pType == typeof(DateTime)) return DbType.DateTime;
             return DbType.String;
+        }
+
+        /// <summary>
+        /// Lets rows be added and changed in the grid, for a listing shown inside another screen;
+        /// set before LoadData.
+        /// </summary>
+        public void SetEditable(bool pEditable)
+        {
+            aMainGridView.OptionsBehavior.Editable = EditInGrid && pEditable;
         }
 
         /// <summary>

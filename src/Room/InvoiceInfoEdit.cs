@@ -71,6 +71,7 @@ namespace rental.Room
                 Common.ShowMessage("Please select a member!");
                 return false;
             }
+            if (!aItems.CheckData()) return false;
             long _Member = Convert.ToInt64(aMember.SelectedValue);
             bool _IsNew = _InvoiceAutoID <= 0;
             CommandInfo _Command = new CommandInfo(_IsNew
@@ -104,6 +105,7 @@ namespace rental.Room
         public static bool ShowEdit(long pInvoiceAutoID)
         {
             InvoiceInfoEdit _Edit = new InvoiceInfoEdit();
+            _Edit.aItems.SetEditable(Common.CheckUserKey(pInvoiceAutoID > 0 ? "invoice-edit" : "invoice-add"));
             _Edit.LoadData(pInvoiceAutoID);
             using (editform _Form = new editform())
             {
