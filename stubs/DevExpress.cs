@@ -805,7 +805,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0) CellValueChanged(this, new CellValueChangedEventArgs { RowHandle = e.RowIndex, Column = ColumnAt(e.ColumnIndex), Value = aGrid[e.ColumnIndex, e.RowIndex].Value });
             };
-            aGrid.DataError += (sender, e) => { e.ThrowException = false; };
+            // A value that the column cannot take is refused: the cell stays in edit and shows why.
+            aGrid.DataError += (sender, e) =>
+            {
+                e.ThrowException = false;
+                e.Cancel = true;
+                aGrid[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception.Message;
+            };
+            aGrid.CellEndEdit += (sender, e) => aGrid[e.ColumnIndex, e.RowIndex].ErrorText = "";
+            aGrid.Validating += (sender, e) => e.Cancel = aGrid.IsCurrentCellInEditMode && !aGrid.EndEdit();
             int _Focused = InvalidRowHandle;
             aGrid.CurrentCellChanged += (sender, e) =>
             {
@@ -816,6 +824,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
 
             aGrid.ColumnWidthChanged += (sender, e) => { if (e.Column.Tag is GridColumn) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
+            aGrid.SizeChanged += (sender, e) => FitColumns();
+            foreach (Control _Bar in aGrid.Controls) if (_Bar is VScrollBar) _Bar.VisibleChanged += (sender, e) => FitColumns();
             Appearance.Row.Changed += (sender, e) => ApplyAppearance();
             Appearance.HeaderPanel.Changed += (sender, e) => ApplyAppearance();
         }
@@ -846,10 +856,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        private int _RowHeight;
+
+        /// <summary>
+        /// A row is never lower than a line of its font: a lower height is raised to it.
+        /// </summary>
         public int RowHeight
         {
             get { return aGrid.RowTemplate.Height; }
-            set { aGrid.RowTemplate.Height = Math.Max(value, 4); }
+            set
+            {
+                _RowHeight = value;
+                ApplyAppearance();
+            }
         }
 
         public int RowCount
@@ -992,11 +1011,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void ApplyAppearance()
         {
-            if (Appearance.Row.Font != null)
-            {
-                aGrid.DefaultCellStyle.Font = Appearance.Row.Font;
-                aGrid.RowTemplate.Height = Math.Max(aGrid.RowTemplate.Height, Appearance.Row.Font.Height + 8);
-            }
+            if (Appearance.Row.Font != null) aGrid.DefaultCellStyle.Font = Appearance.Row.Font;
+            aGrid.RowTemplate.Height = Math.Max(_RowHeight, (Appearance.Row.Font ?? aGrid.Font).Height + 8);
             if (Appearance.HeaderPanel.Font != null)
             {
                 aGrid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
@@ -1005,20 +1021,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>
+        /// Makes a grid column for each view column once (a reload keeps them: Mono's grid keeps its
+        /// scroll position over them) and lays the view's settings on them.
+        /// </summary>
         private void BuildColumns()
         {
-            aGrid.Columns.Clear();
+            if (aGrid.Columns.Count != Columns.Count)
+            {
+                aGrid.Columns.Clear();
+                foreach (GridColumn _Column in Columns) aGrid.Columns.Add(new DataGridViewTextBoxColumn { Tag = _Column, Name = _Column.FieldName });
+            }
             aGrid.RowHeadersVisible = OptionsView.ShowIndicator;
             aGrid.ReadOnly = !OptionsBehavior.Editable;
             aGrid.AllowUserToResizeRows = false;
-            foreach (GridColumn _Column in Columns)
+            DataView _Source = _GridControl == null ? null : _GridControl.DataSource as DataView;
+            foreach (DataGridViewColumn _Text in aGrid.Columns)
             {
-                DataGridViewColumn _Text = new DataGridViewTextBoxColumn();
+                GridColumn _Column = (GridColumn)_Text.Tag;
                 XtraEditors.Repository.RepositoryItemCheckEdit _Check = _Column.ColumnEdit as XtraEditors.Repository.RepositoryItemCheckEdit;
-                _Text.Tag = _Column;
-                _Text.Name = _Column.FieldName;
-                DataView _Source = _GridControl == null ? null : _GridControl.DataSource as DataView;
-                if (_Source != null && _Source.Table.Columns.Contains(_Column.FieldName)) _Text.DataPropertyName = _Column.FieldName;
+                string _Property = _Source != null && _Source.Table.Columns.Contains(_Column.FieldName) ? _Column.FieldName : "";
+                if (_Text.DataPropertyName != _Property) _Text.DataPropertyName = _Property;
                 _Text.HeaderText = _Column.Caption;
                 _Text.Width = Math.Max(_Column.Width, 5);
                 _Text.Visible = _Column.Visible;
@@ -1027,9 +1050,30 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _Text.DefaultCellStyle.Format = _Column.DisplayFormat.FormatString;
                 _Text.DefaultCellStyle.Alignment = ToAlignment(_Column.AppearanceCell.TextOptions.HAlignment);
                 if (_Column.AppearanceHeader.Options.UseForeColor) _Text.HeaderCell.Style.ForeColor = _Column.AppearanceHeader.ForeColor;
-                aGrid.Columns.Add(_Text);
             }
-            if (!OptionsView.ColumnAutoWidth) aGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            FitColumns();
+        }
+
+        /// <summary>
+        /// With ColumnAutoWidth the visible columns share the view's width in proportion to their
+        /// widths, the last taking what rounding leaves.
+        /// </summary>
+        private void FitColumns()
+        {
+            List<DataGridViewColumn> _Visible = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn _Text in aGrid.Columns) if (_Text.Visible) _Visible.Add(_Text);
+            if (!OptionsView.ColumnAutoWidth || _Visible.Count == 0) return;
+            int _Space = aGrid.ClientSize.Width - 2 - (aGrid.RowHeadersVisible ? aGrid.RowHeadersWidth : 0);
+            foreach (Control _Bar in aGrid.Controls) if (_Bar is VScrollBar && _Bar.Visible) _Space -= _Bar.Width;
+            int[] _Widths = _Visible.ConvertAll(_Text => ((GridColumn)_Text.Tag).Width).ToArray();
+            double _Total = 0;
+            foreach (int _Width in _Widths) _Total += _Width;
+            for (int i = 0; i < _Visible.Count; i++)
+            {
+                int _Width = i == _Visible.Count - 1 ? _Space : (int)(_Widths[i] * _Space / _Total);
+                _Visible[i].Width = Math.Max(_Width, 5);
+                _Space -= _Visible[i].Width;
+            }
         }
 
         private static DataGridViewContentAlignment ToAlignment(HorzAlignment pAlignment)

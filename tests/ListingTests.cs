@@ -88,6 +88,17 @@ namespace rental.Tests
         public void ProductIsSaved()
         {
             RoundTrip(() => new ProductSimpleEdit(), "Product", "prd_price", 12.5, "prd_code", "C1", "prd_name", "Coffee", "prd_price", 3);
+
+            ProductSimpleEdit _Edit = new ProductSimpleEdit();
+            Host(_Edit);
+            _Edit.SetEditable(true);
+            _Edit.LoadData();
+            AddRow(_Edit, "prd_code", "C2");
+            Type(Get<GridView>(_Edit, "aMainGridView"), 0, "prd_price", "abc");
+            DataGridView _Grid = Get<DataGridView>(Get<GridView>(_Edit, "aMainGridView"), "aGrid");
+            Assert.True(_Grid.IsCurrentCellInEditMode);
+            Assert.NotEqual("", _Grid.CurrentCell.ErrorText);
+            Assert.True(_Edit.GetDataTable().Rows[0].IsNull("prd_price"));
         }
 
         [Fact]

@@ -69,6 +69,21 @@ namespace rental.Tests
             _Check("aInvTo", DateTime.Today.AddDays(-1), 0);
             _Check("aLastFrom", DateTime.Today.AddDays(-1), 1);
             _Check("aLastTo", DateTime.Today.AddDays(-2), 0);
+
+            // Scrolled to the right, a new search leaves a grid that paints.
+            _Report.ClearData();
+            _Report.RefreshData();
+            DataGridView _Grid = Get<DataGridView>(_View, "aGrid");
+            HScrollBar _Bar = _Grid.Controls.OfType<HScrollBar>().First();
+            Call(_Bar, "OnScroll", new ScrollEventArgs(ScrollEventType.ThumbPosition, _Bar.Maximum - _Bar.LargeChange));
+            Exception _Error = null;
+            System.Threading.ThreadExceptionEventHandler _Catch = (sender, e) => _Error = e.Exception;
+            Application.ThreadException += _Catch;
+            _Report.RefreshData();
+            _Grid.Refresh();
+            Application.ThreadException -= _Catch;
+            Assert.Null(_Error);
+            Assert.Equal(1, _View.RowCount);
         }
     }
 }

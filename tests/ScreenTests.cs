@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -122,10 +123,18 @@ namespace rental.Tests
         public void PersonalPageShowsPaymentsAndAttendance()
         {
             Assert.Equal("", Login("1001", "1"));
+            Call(_Screen, "AMenuCheckIn_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            DataGridView _Packages = Get<DataGridView>(Get<PlanGrid>(_Screen, "aPlanGrid").GetGridView(), "aGrid");
+            Assert.False(_Packages.Controls.OfType<HScrollBar>().First().Visible);
+            Call(_Screen, "ABackButton_Click", null, EventArgs.Empty);
             Call(_Screen, "AMenuPersonal_Click", null, EventArgs.Empty);
             Assert.Same(Page("aPersonalDetailsPage"), Get<XtraTabControl>(_Screen, "aMainTab").SelectedTabPage);
             Assert.Equal(1, Get<PlanGrid>(_Screen, "aDetailsPaymentGrid").GetGridView().RowCount);
             Assert.Contains("Remaining: 10", Get<CaptionValueLabel>(_Screen, "aDetailsMessage1").Value);
+
+            DataGridView _Payments = Get<DataGridView>(Get<PlanGrid>(_Screen, "aDetailsPaymentGrid").GetGridView(), "aGrid");
+            Assert.True(_Payments.Rows[0].Height >= _Payments.DefaultCellStyle.Font.Height);
         }
 
         [Fact]

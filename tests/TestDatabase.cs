@@ -102,7 +102,7 @@ namespace rental.Tests
 
         /// <summary>
         /// Types pText into the grid's cell as a user does: the cell is focused, edited in its
-        /// editor, and left with Tab.
+        /// editor, and left.
         /// </summary>
         protected static void Type(DevExpress.XtraGrid.Views.Grid.GridView pView, int pRowHandle, string pFieldName, string pText)
         {
@@ -112,7 +112,7 @@ namespace rental.Tests
             Assert.True(_Grid.BeginEdit(true), pFieldName + " cannot be edited");
             _Grid.EditingControl.Text = pText;
             _Grid.NotifyCurrentCellDirty(true);
-            Call(_Grid, "ProcessTabKey", Keys.Tab);
+            _Grid.EndEdit();
             Application.DoEvents();
         }
 
