@@ -750,6 +750,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// A look-up column's values, offered under the cell that was clicked.
         /// </summary>
         private readonly ContextMenuStrip aPickMenu = new ContextMenuStrip();
+        private readonly ToolTip aErrorTip = new ToolTip();
 
         public GridView()
         {
@@ -810,7 +811,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 e.ThrowException = false;
                 e.Cancel = true;
-                aGrid[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception.Message;
+                aGrid[e.ColumnIndex, e.RowIndex].ErrorText = e.Exception.Message.Split('\n')[0];
+                Rectangle _Cell = aGrid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                aErrorTip.Show(aGrid[e.ColumnIndex, e.RowIndex].ErrorText, aGrid, _Cell.Left, _Cell.Bottom, 3000);
             };
             aGrid.CellEndEdit += (sender, e) => aGrid[e.ColumnIndex, e.RowIndex].ErrorText = "";
             aGrid.Validating += (sender, e) => e.Cancel = aGrid.IsCurrentCellInEditMode && !aGrid.EndEdit();
@@ -823,7 +826,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 FocusedRowChanged(this, _Args);
             };
 
-            aGrid.ColumnWidthChanged += (sender, e) => { if (e.Column.Tag is GridColumn) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
+            aGrid.ColumnWidthChanged += (sender, e) => { if (e.Column.Tag is GridColumn && !_Fitting) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
             aGrid.SizeChanged += (sender, e) => FitColumns();
             foreach (Control _Bar in aGrid.Controls) if (_Bar is VScrollBar) _Bar.VisibleChanged += (sender, e) => FitColumns();
             Appearance.Row.Changed += (sender, e) => ApplyAppearance();
@@ -1054,26 +1057,30 @@ namespace DevExpress.XtraGrid.Views.Grid
             FitColumns();
         }
 
+        private bool _Fitting;
+
         /// <summary>
         /// With ColumnAutoWidth the visible columns share the view's width in proportion to their
-        /// widths, the last taking what rounding leaves.
+        /// widths, the last taking what rounding leaves; their widths stay the shares.
         /// </summary>
         private void FitColumns()
         {
             List<DataGridViewColumn> _Visible = new List<DataGridViewColumn>();
             foreach (DataGridViewColumn _Text in aGrid.Columns) if (_Text.Visible) _Visible.Add(_Text);
-            if (!OptionsView.ColumnAutoWidth || _Visible.Count == 0) return;
+            if (!OptionsView.ColumnAutoWidth || _Visible.Count == 0 || _Fitting) return;
             int _Space = aGrid.ClientSize.Width - 2 - (aGrid.RowHeadersVisible ? aGrid.RowHeadersWidth : 0);
             foreach (Control _Bar in aGrid.Controls) if (_Bar is VScrollBar && _Bar.Visible) _Space -= _Bar.Width;
-            int[] _Widths = _Visible.ConvertAll(_Text => ((GridColumn)_Text.Tag).Width).ToArray();
-            double _Total = 0;
-            foreach (int _Width in _Widths) _Total += _Width;
+            double _Share = 0;
+            foreach (DataGridViewColumn _Text in _Visible) _Share += ((GridColumn)_Text.Tag).Width;
+            _Share = _Space / _Share;
+            _Fitting = true;
             for (int i = 0; i < _Visible.Count; i++)
             {
-                int _Width = i == _Visible.Count - 1 ? _Space : (int)(_Widths[i] * _Space / _Total);
+                int _Width = i == _Visible.Count - 1 ? _Space : (int)(((GridColumn)_Visible[i].Tag).Width * _Share);
                 _Visible[i].Width = Math.Max(_Width, 5);
                 _Space -= _Visible[i].Width;
             }
+            _Fitting = false;
         }
 
         private static DataGridViewContentAlignment ToAlignment(HorzAlignment pAlignment)
