@@ -230,7 +230,7 @@ namespace rental.General
             bool _Edit = pKey == null || Common.CheckUserKey(pKey + "-edit");
             bool _Delete = pKey == null || Common.CheckUserKey(pKey + "-delete");
             _CanEdit = _Edit;
-            aMainGridView.OptionsBehavior.Editable = EditInGrid && (_Add || _Edit);
+            SetEditable(_Add || _Edit);
             LoadData();
 
             using (editform _ListForm = new editform())
