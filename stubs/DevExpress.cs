@@ -745,12 +745,25 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public const int InvalidRowHandle = -2147483648;
         private GridControl _GridControl;
-        private readonly DataGridView aGrid = new DataGridView();
+        private readonly DataGridView aGrid = new EditGrid();
         /// <summary>
         /// A look-up column's values, offered under the cell that was clicked.
         /// </summary>
         private readonly ContextMenuStrip aPickMenu = new ContextMenuStrip();
         private readonly ToolTip aErrorTip = new ToolTip();
+
+        /// <summary>
+        /// Mono's grid ends an edit cancelled with Esc without CellEndEdit; a refused value's
+        /// error goes with the edit.
+        /// </summary>
+        private class EditGrid : DataGridView
+        {
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e.KeyCode == Keys.Escape && CurrentCell != null) CurrentCell.ErrorText = "";
+                return base.ProcessDataGridViewKey(e);
+            }
+        }
 
         public GridView()
         {
@@ -943,17 +956,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool _UpdatingRow;
 
         /// <summary>
-        /// Commits the row being edited; a call made while that commit runs (from a
-        /// CellValueChanged handler) does not commit it again.
+        /// Commits the row being edited; false while its cell holds a value that the column
+        /// refused. A call made while that commit runs (from a CellValueChanged handler) does
+        /// not commit it again.
         /// </summary>
-        public void UpdateCurrentRow()
+        public bool UpdateCurrentRow()
         {
-            if (_UpdatingRow) return;
+            if (_UpdatingRow) return true;
             _UpdatingRow = true;
             try
             {
-                aGrid.EndEdit();
+                if (aGrid.IsCurrentCellInEditMode && !aGrid.EndEdit()) return false;
                 if (aGrid.CurrentRow != null && aGrid.CurrentRow.DataBoundItem is DataRowView) ((DataRowView)aGrid.CurrentRow.DataBoundItem).EndEdit();
+                return true;
             }
             finally
             {

@@ -3,6 +3,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
+using rental.General;
+using rental.Menu;
 using rental.Room;
 using Xunit;
 
@@ -44,13 +46,9 @@ namespace rental.Tests
         [Fact]
         public void SoldPlanIsAPackageWithItsRemain()
         {
-            Common.SetInvoiceCode(1, "INV0099");
             Assert.Equal("Please select a plan or product!", Assert.Single(Sell(2, null)));
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from Invoice")));
             Assert.Empty(Sell(2));
-            long _Invoice = LastID("Invoice");
-            Assert.Equal("INV0099", Scalar("select inv_code from Invoice where _auto_id = {0}", _Invoice));
-            Assert.Equal("INV0100", Common.GetInvoiceCode(1));
             Assert.Equal(20, Remain(LastID("InvoiceDetails")));
             Assert.Equal(_Member, Convert.ToInt64(Scalar("select item_cus_auto_id from InvoiceDetails")));
 
@@ -59,6 +57,41 @@ namespace rental.Tests
             _Grid.InitPackage();
             Assert.Equal(1, _Grid.LoadPackage(_Member, DateTime.Today));
             Assert.Equal(20L, Convert.ToInt64(_Grid.GetGridView().GetDataRow(0)["item_remain"]));
+        }
+
+        /// <summary>
+        /// Opens System Setup's Settings and gives back the next invoice number it shows; pPrefix and
+        /// pNumber, when given, are typed there and saved.
+        /// </summary>
+        private static string NextInvoiceNumber(string pPrefix = null, string pNumber = null)
+        {
+            string _Shown = null;
+            using (SystemSetupForm _Setup = new SystemSetupForm())
+            {
+                _Setup.Show();
+                Answer(DialogResult.OK, AllControls(_Setup).OfType<Button>().First(_Button => _Button.Text.StartsWith("Settings")).PerformClick, _Form =>
+                {
+                    NextNumberControl _Box = Get<NextNumberControl>(_Form, "aNextNumber2");
+                    _Shown = _Box.Caption + _Box.Prefix + _Box.Number;
+                    Get<CheckBox>(_Form, "aChangeNextNumber").Checked = true;
+                    if (pPrefix != null)
+                    {
+                        _Box.Prefix = pPrefix;
+                        _Box.Number = pNumber;
+                    }
+                    Get<Button>(_Form, "aOk").PerformClick();
+                });
+            }
+            return _Shown;
+        }
+
+        [Fact]
+        public void InvoiceTakesTheNextNumberThatSettingsShows()
+        {
+            Assert.Equal("Invoice:00001", NextInvoiceNumber("INV", "0100"));
+            Assert.Empty(Sell(2));
+            Assert.Equal("INV0100", Scalar("select inv_code from Invoice"));
+            Assert.Equal("Invoice:INV0101", NextInvoiceNumber());
         }
 
         [Fact]
@@ -91,10 +124,32 @@ namespace rental.Tests
             _Items.GetDataTable().Rows[0]["item_remain"] = 3;
             Assert.Single(Answer(DialogResult.OK, () => Assert.False(_Items.SaveData())));
             Assert.Equal(10, Remain(_Item));
+        }
 
-            Sql("insert into UserSecurity (uss_usr_auto_id, uss_key) values (2, 'edit-remain')");
-            Assert.True(_Items.SaveData());
-            Assert.Equal(3, Remain(_Item));
+        [Fact]
+        public void ChangedRemainIsWrittenOnlyWhenTheInvoiceSaveGoesThrough()
+        {
+            Sell(1);
+            long _Item = LastID("InvoiceDetails");
+            int _RemainAfterRefused = -1;
+            System.Collections.Generic.List<string> _Messages = Answer(DialogResult.OK, () => InvoiceInfoEdit.ShowEdit(LastID("Invoice")), _Form =>
+            {
+                InvoiceInfoEdit _Edit = TestDatabase.AllControls(_Form).OfType<InvoiceInfoEdit>().First();
+                Type(Get<GridView>(Get<InvoiceItemEdit>(_Edit, "aItems"), "aMainGridView"), 0, "item_remain", "4");
+                Func<string, Button> _Button = _Caption => TestDatabase.AllControls(_Form).OfType<Button>().First(_Control => _Control.Text.StartsWith(_Caption));
+                _Button("Add Item").PerformClick();
+                _Form.BeginInvoke((Action)(() =>
+                {
+                    _Button("Save").PerformClick();
+                    _RemainAfterRefused = Remain(_Item);
+                    _Button("Delete Item").PerformClick();
+                    _Button("Save").PerformClick();
+                    if (_Form.DialogResult == DialogResult.None) _Form.Close();
+                }));
+            });
+            Assert.Equal(new[] { "Please select a plan or product!", "Are you sure to delete?" }, _Messages);
+            Assert.Equal(10, _RemainAfterRefused);
+            Assert.Equal(4, Remain(_Item));
             Assert.Equal(10L, Convert.ToInt64(Scalar("select item_oriremain from InvoiceDetails")));
         }
     }

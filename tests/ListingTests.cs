@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using rental.General;
@@ -89,16 +90,32 @@ namespace rental.Tests
         {
             RoundTrip(() => new ProductSimpleEdit(), "Product", "prd_price", 12.5, "prd_code", "C1", "prd_name", "Coffee", "prd_price", 3);
 
-            ProductSimpleEdit _Edit = new ProductSimpleEdit();
-            Host(_Edit);
-            _Edit.SetEditable(true);
-            _Edit.LoadData();
-            AddRow(_Edit, "prd_code", "C2");
-            Type(Get<GridView>(_Edit, "aMainGridView"), 0, "prd_price", "abc");
-            DataGridView _Grid = Get<DataGridView>(Get<GridView>(_Edit, "aMainGridView"), "aGrid");
-            Assert.True(_Grid.IsCurrentCellInEditMode);
-            Assert.NotEqual("", _Grid.CurrentCell.ErrorText);
-            Assert.True(_Edit.GetDataTable().Rows[0].IsNull("prd_price"));
+        }
+
+        [Fact]
+        public void SaveKeyWritesNothingWhileACellHoldsARefusedValue()
+        {
+            string _Error = null;
+            long _Written = -1;
+            bool _Open = false;
+            Answer(DialogResult.OK, () => ProductSimpleEdit.OnShowListing(null, EventArgs.Empty), _Form =>
+            {
+                GridView _View = Get<GridView>(AllControls(_Form).OfType<ProductSimpleEdit>().First(), "aMainGridView");
+                Call(_Form, "OnKeyDown", new KeyEventArgs(Keys.F3));
+                Type(_View, 0, "prd_code", "C2");
+                Type(_View, 0, "prd_price", "abc");
+                Call(_Form, "OnKeyDown", new KeyEventArgs(Keys.F4));
+                _Open = _Form.Visible;
+                _Error = Get<DataGridView>(_View, "aGrid").CurrentCell.ErrorText;
+                _Written = Convert.ToInt64(Scalar("select count(*) from Product"));
+                Type(_View, 0, "prd_price", "8");
+                Call(_Form, "OnKeyDown", new KeyEventArgs(Keys.F4));
+                if (_Form.Visible) _Form.Close();
+            });
+            Assert.True(_Open);
+            Assert.NotEqual("", _Error);
+            Assert.Equal(0L, _Written);
+            Assert.Equal(8m, Convert.ToDecimal(Scalar("select prd_price from Product where prd_code = 'C2'")));
         }
 
         [Fact]

@@ -102,14 +102,17 @@ namespace rental.Tests
 
         /// <summary>
         /// Types pText into the grid's cell as a user does: the cell is focused, edited in its
-        /// editor, and left.
+        /// editor (one still open on it is typed over), and left.
         /// </summary>
         protected static void Type(DevExpress.XtraGrid.Views.Grid.GridView pView, int pRowHandle, string pFieldName, string pText)
         {
             DataGridView _Grid = Get<DataGridView>(pView, "aGrid");
             _Grid.Focus();
-            _Grid.CurrentCell = _Grid[pFieldName, pRowHandle];
-            Assert.True(_Grid.BeginEdit(true), pFieldName + " cannot be edited");
+            if (_Grid.CurrentCell != _Grid[pFieldName, pRowHandle] || !_Grid.IsCurrentCellInEditMode)
+            {
+                _Grid.CurrentCell = _Grid[pFieldName, pRowHandle];
+                Assert.True(_Grid.BeginEdit(true), pFieldName + " cannot be edited");
+            }
             _Grid.EditingControl.Text = pText;
             _Grid.NotifyCurrentCellDirty(true);
             _Grid.EndEdit();

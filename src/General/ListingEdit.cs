@@ -148,12 +148,21 @@ namespace rental.General
         }
 
         /// <summary>
-        /// Ends the grid's edit and checks the added and changed rows; false when one is refused.
+        /// Writes what a row holds beyond its fields, once the row is written; false stops the save.
+        /// </summary>
+        protected virtual bool RowSaved(DataRow pRow)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Ends the grid's edit and checks the added and changed rows; false when a cell's value or
+        /// a row is refused. Nothing is written.
         /// </summary>
         public bool CheckData()
         {
             aMainGridView.CloseEditor();
-            aMainGridView.UpdateCurrentRow();
+            if (!aMainGridView.UpdateCurrentRow()) return false;
             foreach (DataRow _Row in GetDataTable().Rows)
             {
                 if ((_Row.RowState == DataRowState.Added || _Row.RowState == DataRowState.Modified) && !IsValidate(_Row)) return false;
@@ -197,6 +206,7 @@ namespace rental.General
                     return false;
                 }
                 if (_Row.RowState == DataRowState.Added) _Row["_auto_id"] = _Command.ResultAutoID;
+                if (!RowSaved(_Row)) return false;
             }
             _Table.AcceptChanges();
             Saved();

@@ -45,8 +45,8 @@ namespace rental.General
                 _Combo.Items.Add("");
                 foreach (string _Printer in PrinterSettings.InstalledPrinters) _Combo.Items.Add(_Printer);
             }
-            aNextNumber1.Caption = "Invoice:";
-            aNextNumber2.Caption = "Receipt:";
+            aNextNumber1.Caption = "Receipt:";
+            aNextNumber2.Caption = "Invoice:";
             aNextNumber3.Caption = "Deposit:";
             aContractNextNumber.Caption = "Contract:";
             aCustomerNextNumber.Caption = "Member:";

@@ -47,7 +47,7 @@ namespace rental.Room
             {
                 aMember.SelectedIndex = -1;
                 aDate.Value = Common.DBController.GetSystemDateTime().Date;
-                aCode.Text = Common.GetInvoiceCode(1);
+                aCode.Text = Common.GetInvoiceCode(2);
             }
             aItems.InvoiceAutoID = pInvoiceAutoID;
             aItems.CustomerAutoID = _CustomerAutoID;
@@ -86,7 +86,7 @@ namespace rental.Room
             if (_IsNew)
             {
                 _InvoiceAutoID = _Command.ResultAutoID;
-                Common.SetInvoiceCode(1, NextCode(aCode.Text));
+                Common.SetInvoiceCode(2, NextCode(aCode.Text));
             }
 
             aItems.InvoiceAutoID = _InvoiceAutoID;

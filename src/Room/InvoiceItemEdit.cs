@@ -101,15 +101,27 @@ namespace rental.Room
                 bool _IsPlan = Convert.ToInt32(pRow["item_type"]) == (int)FETCH_TYPE.Plan;
                 pRow["item_remain"] = _IsPlan ? Convert.ToInt32(pRow["item_qty"]) * Convert.ToInt32(pRow["item_count"]) : 0;
             }
-            else if (!Equals(pRow["item_remain", DataRowVersion.Original], pRow["item_remain"]))
+            else if (RemainChanged(pRow) && !Common.CheckUserKey("edit-remain"))
             {
-                if (!Common.CheckUserKey("edit-remain") || !Helper.UpdateRemain(Convert.ToInt64(pRow["_auto_id"]), Convert.ToDecimal(pRow["item_remain"])))
-                {
-                    Common.ShowMessage("Fail to change the remain!", MessageType.Error);
-                    return false;
-                }
+                Common.ShowMessage("Fail to change the remain!", MessageType.Error);
+                return false;
             }
             return true;
+        }
+
+        private static bool RemainChanged(DataRow pRow)
+        {
+            return pRow.RowState == DataRowState.Modified && !Equals(pRow["item_remain", DataRowVersion.Original], pRow["item_remain"]);
+        }
+
+        /// <summary>
+        /// A changed remain is written once the item is, through Helper.UpdateRemain.
+        /// </summary>
+        protected override bool RowSaved(DataRow pRow)
+        {
+            if (!RemainChanged(pRow) || Helper.UpdateRemain(Convert.ToInt64(pRow["_auto_id"]), Convert.ToDecimal(pRow["item_remain"]))) return true;
+            Common.ShowMessage("Fail to change the remain!", MessageType.Error);
+            return false;
         }
 
         protected override bool CanDelete(DataRow pRow)
