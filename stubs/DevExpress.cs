@@ -753,15 +753,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly ToolTip aErrorTip = new ToolTip();
 
         /// <summary>
-        /// Mono's grid ends an edit cancelled with Esc without CellEndEdit; a refused value's
-        /// error goes with the edit.
+        /// Mono's grid ends an edit cancelled with Esc without CellEndEdit, and leaves the focus on
+        /// the editor it takes away: a refused value's error goes with the edit, and the focus
+        /// comes back to the grid, so the form's keys reach it again.
         /// </summary>
         private class EditGrid : DataGridView
         {
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
-                if (e.KeyCode == Keys.Escape && CurrentCell != null) CurrentCell.ErrorText = "";
-                return base.ProcessDataGridViewKey(e);
+                if (e.KeyCode != Keys.Escape || !IsCurrentCellInEditMode) return base.ProcessDataGridViewKey(e);
+                CurrentCell.ErrorText = "";
+                bool _Processed = base.ProcessDataGridViewKey(e);
+                Focus();
+                return _Processed;
             }
         }
 

@@ -100,18 +100,21 @@ namespace memdb.controls
             foreach (button _Button in Buttons) aButtonPanel.Controls.Add(_Button);
         }
 
-        protected override void OnKeyDown(KeyEventArgs e)
+        /// <summary>
+        /// Taken before the focused control sees the key, so a shortcut works while a grid's cell
+        /// is being edited.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            base.OnKeyDown(e);
             foreach (button _Button in Buttons)
             {
-                if (_Button.ShortcutKey != Keys.None && _Button.ShortcutKey == e.KeyCode && _Button.Enabled && _Button.Visible)
+                if (_Button.ShortcutKey != Keys.None && _Button.ShortcutKey == keyData && _Button.Enabled && _Button.Visible)
                 {
-                    e.Handled = true;
                     _Button.PerformClick();
-                    break;
+                    return true;
                 }
             }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 

@@ -101,15 +101,17 @@ namespace rental.Tests
             Answer(DialogResult.OK, () => ProductSimpleEdit.OnShowListing(null, EventArgs.Empty), _Form =>
             {
                 GridView _View = Get<GridView>(AllControls(_Form).OfType<ProductSimpleEdit>().First(), "aMainGridView");
-                Call(_Form, "OnKeyDown", new KeyEventArgs(Keys.F3));
+                DataGridView _Grid = Get<DataGridView>(_View, "aGrid");
+                Action<Keys> _Press = _Key => Call(_Grid.EditingControl ?? _Grid, "ProcessCmdKey", new Message(), _Key);
+                _Press(Keys.F3);
                 Type(_View, 0, "prd_code", "C2");
                 Type(_View, 0, "prd_price", "abc");
-                Call(_Form, "OnKeyDown", new KeyEventArgs(Keys.F4));
+                _Press(Keys.F4);
                 _Open = _Form.Visible;
-                _Error = Get<DataGridView>(_View, "aGrid").CurrentCell.ErrorText;
+                _Error = _Grid.CurrentCell.ErrorText;
                 _Written = Convert.ToInt64(Scalar("select count(*) from Product"));
-                Type(_View, 0, "prd_price", "8");
-                Call(_Form, "OnKeyDown", new KeyEventArgs(Keys.F4));
+                _Grid.EditingControl.Text = "8";
+                _Press(Keys.F4);
                 if (_Form.Visible) _Form.Close();
             });
             Assert.True(_Open);

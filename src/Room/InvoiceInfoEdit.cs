@@ -19,7 +19,7 @@ namespace rental.Room
         {
             InitializeComponent();
             DataTable _Members = Common.DBController.Fill("select _auto_id, cus_login, cus_othername from Customer order by cus_login");
-            _Members.Columns.Add("cus_text", typeof(string), "cus_login + ' - ' + cus_othername");
+            _Members.Columns.Add("cus_text", typeof(string), "cus_login + ' - ' + isnull(cus_othername, '')");
             aMember.DisplayMember = "cus_text";
             aMember.ValueMember = "_auto_id";
             aMember.DataSource = _Members;
