@@ -767,6 +767,30 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Focus();
                 return _Processed;
             }
+
+            /// <summary>
+            /// Mono scrolls sideways by whole columns, from the one under the bar's value, and sets
+            /// the bar on each paint; the bar is made to end within the first column that leaves the
+            /// rest in view, so the last column can be scrolled into view whole.
+            /// </summary>
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                int _Rest = 0;
+                foreach (DataGridViewColumn _Column in Columns) if (_Column.Visible) _Rest += _Column.Width;
+                int _View = ClientSize.Width - (RowHeadersVisible ? RowHeadersWidth : 0) - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0);
+                int _Start = 0;
+                foreach (DataGridViewColumn _Column in Columns)
+                {
+                    if (_Rest <= _View)
+                    {
+                        if (_Start > 0 && HorizontalScrollBar.Visible) HorizontalScrollBar.Maximum = _Start + _Column.Width / 2 + HorizontalScrollBar.LargeChange - 1;
+                        break;
+                    }
+                    _Start += _Column.Width;
+                    if (_Column.Visible) _Rest -= _Column.Width;
+                }
+            }
         }
 
         public GridView()
@@ -1079,25 +1103,37 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool _Fitting;
 
         /// <summary>
-        /// With ColumnAutoWidth the visible columns share the view's width in proportion to their
-        /// widths, the last taking what rounding leaves; their widths stay the shares.
+        /// With ColumnAutoWidth a column of OptionsColumn.FixedWidth keeps its width, and the other
+        /// visible columns share what is left of the view's width in proportion to their widths, the
+        /// last taking what rounding leaves (none below 20); their widths stay the shares. Where the
+        /// fixed ones leave no room, the others keep their widths and the grid scrolls sideways.
         /// </summary>
         private void FitColumns()
         {
-            List<DataGridViewColumn> _Visible = new List<DataGridViewColumn>();
-            foreach (DataGridViewColumn _Text in aGrid.Columns) if (_Text.Visible) _Visible.Add(_Text);
-            if (!OptionsView.ColumnAutoWidth || _Visible.Count == 0 || _Fitting) return;
+            List<DataGridViewColumn> _Free = new List<DataGridViewColumn>();
             int _Space = aGrid.ClientSize.Width - 2 - (aGrid.RowHeadersVisible ? aGrid.RowHeadersWidth : 0);
             foreach (Control _Bar in aGrid.Controls) if (_Bar is VScrollBar && _Bar.Visible) _Space -= _Bar.Width;
             double _Share = 0;
-            foreach (DataGridViewColumn _Text in _Visible) _Share += ((GridColumn)_Text.Tag).Width;
-            _Share = _Space / _Share;
-            _Fitting = true;
-            for (int i = 0; i < _Visible.Count; i++)
+            foreach (DataGridViewColumn _Text in aGrid.Columns)
             {
-                int _Width = i == _Visible.Count - 1 ? _Space : (int)(((GridColumn)_Visible[i].Tag).Width * _Share);
-                _Visible[i].Width = Math.Max(_Width, 5);
-                _Space -= _Visible[i].Width;
+                if (!_Text.Visible) continue;
+                GridColumn _Column = (GridColumn)_Text.Tag;
+                if (_Column.OptionsColumn.FixedWidth) _Space -= _Text.Width;
+                else
+                {
+                    _Free.Add(_Text);
+                    _Share += _Column.Width;
+                }
+            }
+            if (!OptionsView.ColumnAutoWidth || _Free.Count == 0 || _Fitting) return;
+            bool _Room = _Space > 0;
+            _Share = _Room ? _Space / _Share : 1;
+            _Fitting = true;
+            for (int i = 0; i < _Free.Count; i++)
+            {
+                int _Width = _Room && i == _Free.Count - 1 ? _Space : (int)(((GridColumn)_Free[i].Tag).Width * _Share);
+                _Free[i].Width = Math.Max(_Width, 20);
+                _Space -= _Free[i].Width;
             }
             _Fitting = false;
         }

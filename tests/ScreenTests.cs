@@ -126,7 +126,9 @@ namespace rental.Tests
             Call(_Screen, "AMenuCheckIn_Click", null, EventArgs.Empty);
             Application.DoEvents();
             DataGridView _Packages = Get<DataGridView>(Get<PlanGrid>(_Screen, "aPlanGrid").GetGridView(), "aGrid");
-            Assert.False(_Packages.Controls.OfType<HScrollBar>().First().Visible);
+            // Fixed-width columns wider than the view keep their widths, and so does the name: the grid scrolls sideways.
+            foreach (DataGridViewColumn _Column in _Packages.Columns) Assert.True(_Column.Width >= ((DevExpress.XtraGrid.Columns.GridColumn)_Column.Tag).Width, _Column.Name);
+            Assert.True(_Packages.Controls.OfType<HScrollBar>().First().Visible);
             Call(_Screen, "ABackButton_Click", null, EventArgs.Empty);
             Call(_Screen, "AMenuPersonal_Click", null, EventArgs.Empty);
             Assert.Same(Page("aPersonalDetailsPage"), Get<XtraTabControl>(_Screen, "aMainTab").SelectedTabPage);

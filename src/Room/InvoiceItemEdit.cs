@@ -21,14 +21,14 @@ namespace rental.Room
             TableName = "InvoiceDetails";
             Fields = new[] { "item_inv_auto_id", "item_type", "item_auto_id", "item_cus_auto_id", "item_name", "item_qty", "item_price", "item_count", "item_startdate", "item_enddate", "item_expirydate", "item_room_no", "item_remain" };
             UpdateFields = Fields.Where(_Field => _Field != "item_remain").ToArray();
-            AddColumn("Plan / Product", "item_key", 180);
-            AddColumn("Name", "item_name", 180);
+            AddColumn("Plan / Product", "item_key", 160);
+            AddColumn("Name", "item_name", 160);
             AddColumn("Qty", "item_qty", 60);
             AddColumn("Price", "item_price", 90, FormatType.Numeric, "n2");
             AddColumn("Count", "item_count", 70);
-            AddColumn("Start", "item_startdate", 110, FormatType.DateTime, "yyyy/MM/dd");
-            AddColumn("End", "item_enddate", 110, FormatType.DateTime, "yyyy/MM/dd");
-            AddColumn("Expiry", "item_expirydate", 110, FormatType.DateTime, "yyyy/MM/dd");
+            AddColumn("Start", "item_startdate", 120, FormatType.DateTime, "yyyy/MM/dd").OptionsColumn.FixedWidth = true;
+            AddColumn("End", "item_enddate", 120, FormatType.DateTime, "yyyy/MM/dd").OptionsColumn.FixedWidth = true;
+            AddColumn("Expiry", "item_expirydate", 120, FormatType.DateTime, "yyyy/MM/dd").OptionsColumn.FixedWidth = true;
             AddColumn("Room", "item_room_no", 70);
             AddColumn("Remain", "item_remain", 80).OptionsColumn.AllowEdit = Common.CheckUserKey("edit-remain");
 
