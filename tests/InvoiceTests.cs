@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using rental.General;
-using rental.Menu;
 using rental.Room;
 using Xunit;
 
@@ -31,13 +30,13 @@ namespace rental.Tests
             {
                 InvoiceInfoEdit _Edit = TestDatabase.AllControls(_Form).OfType<InvoiceInfoEdit>().First();
                 Get<ComboBox>(_Edit, "aMember").SelectedValue = _Member;
-                TestDatabase.AllControls(_Form).OfType<Button>().First(_Button => _Button.Text.StartsWith("Add Item")).PerformClick();
+                ButtonOf(_Form, "Add Item").PerformClick();
                 GridView _View = Get<GridView>(Get<InvoiceItemEdit>(_Edit, "aItems"), "aMainGridView");
                 if (pPlan != null) Pick(_View, 0, "item_key", pPlan);
                 Type(_View, 0, "item_qty", pQty.ToString());
                 _Form.BeginInvoke((Action)(() =>
                 {
-                    TestDatabase.AllControls(_Form).OfType<Button>().First(_Button => _Button.Text.StartsWith("Save")).PerformClick();
+                    ButtonOf(_Form, "Save").PerformClick();
                     if (_Form.DialogResult == DialogResult.None) _Form.Close();
                 }));
             });
@@ -66,22 +65,18 @@ namespace rental.Tests
         private static string NextInvoiceNumber(string pPrefix = null, string pNumber = null)
         {
             string _Shown = null;
-            using (SystemSetupForm _Setup = new SystemSetupForm())
+            Press("Settings", DialogResult.OK, _Form =>
             {
-                _Setup.Show();
-                Answer(DialogResult.OK, AllControls(_Setup).OfType<Button>().First(_Button => _Button.Text.StartsWith("Settings")).PerformClick, _Form =>
+                NextNumberControl _Box = Get<NextNumberControl>(_Form, "aNextNumber2");
+                _Shown = _Box.Caption + _Box.Prefix + _Box.Number;
+                Get<CheckBox>(_Form, "aChangeNextNumber").Checked = true;
+                if (pPrefix != null)
                 {
-                    NextNumberControl _Box = Get<NextNumberControl>(_Form, "aNextNumber2");
-                    _Shown = _Box.Caption + _Box.Prefix + _Box.Number;
-                    Get<CheckBox>(_Form, "aChangeNextNumber").Checked = true;
-                    if (pPrefix != null)
-                    {
-                        _Box.Prefix = pPrefix;
-                        _Box.Number = pNumber;
-                    }
-                    Get<Button>(_Form, "aOk").PerformClick();
-                });
-            }
+                    _Box.Prefix = pPrefix;
+                    _Box.Number = pNumber;
+                }
+                Get<Button>(_Form, "aOk").PerformClick();
+            });
             return _Shown;
         }
 
@@ -136,14 +131,13 @@ namespace rental.Tests
             {
                 InvoiceInfoEdit _Edit = TestDatabase.AllControls(_Form).OfType<InvoiceInfoEdit>().First();
                 Type(Get<GridView>(Get<InvoiceItemEdit>(_Edit, "aItems"), "aMainGridView"), 0, "item_remain", "4");
-                Func<string, Button> _Button = _Caption => TestDatabase.AllControls(_Form).OfType<Button>().First(_Control => _Control.Text.StartsWith(_Caption));
-                _Button("Add Item").PerformClick();
+                ButtonOf(_Form, "Add Item").PerformClick();
                 _Form.BeginInvoke((Action)(() =>
                 {
-                    _Button("Save").PerformClick();
+                    ButtonOf(_Form, "Save").PerformClick();
                     _RemainAfterRefused = Remain(_Item);
-                    _Button("Delete Item").PerformClick();
-                    _Button("Save").PerformClick();
+                    ButtonOf(_Form, "Delete Item").PerformClick();
+                    ButtonOf(_Form, "Save").PerformClick();
                     if (_Form.DialogResult == DialogResult.None) _Form.Close();
                 }));
             });

@@ -5,26 +5,12 @@ using System.Linq;
 using System.Windows.Forms;
 using rental.General;
 using rental.Master;
-using rental.Menu;
 using Xunit;
 
 namespace rental.Tests
 {
     public class SetupTests : TestDatabase
     {
-        /// <summary>
-        /// Presses the System Setup button with the caption; pDialog fills the dialog it opens.
-        /// </summary>
-        private static System.Collections.Generic.List<string> Press(string pCaption, DialogResult pAnswer, Action<Form> pDialog = null)
-        {
-            using (SystemSetupForm _Setup = new SystemSetupForm())
-            {
-                _Setup.Show();
-                Button _Button = AllControls(_Setup).First(_Control => _Control is Button && _Control.Text.StartsWith(pCaption)) as Button;
-                return Answer(pAnswer, _Button.PerformClick, pDialog);
-            }
-        }
-
         /// <summary>
         /// Changes the dialog's values and closes it with the button given.
         /// </summary>

@@ -2,8 +2,10 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using rental.Menu;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -97,6 +99,26 @@ namespace rental.Tests
             {
                 yield return _Control;
                 foreach (Control _Child in AllControls(_Control)) yield return _Child;
+            }
+        }
+
+        /// <summary>
+        /// The button under pParent whose caption starts with pCaption (its key may follow).
+        /// </summary>
+        protected static Button ButtonOf(Control pParent, string pCaption)
+        {
+            return (Button)AllControls(pParent).First(_Control => _Control is Button && _Control.Text.StartsWith(pCaption));
+        }
+
+        /// <summary>
+        /// Presses the System Setup button with the caption; pDialog fills the dialog it opens.
+        /// </summary>
+        protected static List<string> Press(string pCaption, DialogResult pAnswer, Action<Form> pDialog = null)
+        {
+            using (SystemSetupForm _Setup = new SystemSetupForm())
+            {
+                _Setup.Show();
+                return Answer(pAnswer, ButtonOf(_Setup, pCaption).PerformClick, pDialog);
             }
         }
 
