@@ -1110,6 +1110,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         private void FitColumns()
         {
+            if (!OptionsView.ColumnAutoWidth || _Fitting) return;
             List<DataGridViewColumn> _Free = new List<DataGridViewColumn>();
             int _Space = aGrid.ClientSize.Width - 2 - (aGrid.RowHeadersVisible ? aGrid.RowHeadersWidth : 0);
             foreach (Control _Bar in aGrid.Controls) if (_Bar is VScrollBar && _Bar.Visible) _Space -= _Bar.Width;
@@ -1125,7 +1126,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     _Share += _Column.Width;
                 }
             }
-            if (!OptionsView.ColumnAutoWidth || _Free.Count == 0 || _Fitting) return;
+            if (_Free.Count == 0) return;
             bool _Room = _Space > 0;
             _Share = _Room ? _Space / _Share : 1;
             _Fitting = true;
