@@ -176,23 +176,29 @@ namespace rental.Tests
         }
 
         [Fact]
-        public void NewRoomTypeKeepsItsColours()
+        public void RoomTypeKeysAddAndSaveANewTypeWithItsColours()
         {
-            RoomTypeEdit _Edit = new RoomTypeEdit();
-            Host(_Edit);
-            _Edit.LoadData();
-            _Edit.AddNew();
-            GridView _View = Get<GridView>(_Edit, "aMainGridView");
-            DataRow _Row = _View.GetFocusedDataRow();
-            Type(_View, 0, "lst_name", "Booth");
-            Type(_View, 0, "lst_index", "3");
-            _Row["lst_forecolor"] = -1;
-            _Row["lst_backcolor"] = -16776961;
-            _Row["lst_remark"] = "quiet";
-            Assert.True(_Edit.SaveData());
+            bool _Open = true;
+            Answer(DialogResult.OK, () => RoomTypeEdit.ShowEditForm(), _Form =>
+            {
+                GridView _View = Get<GridView>(AllControls(_Form).OfType<RoomTypeEdit>().First(), "aMainGridView");
+                DataGridView _Grid = Get<DataGridView>(_View, "aGrid");
+                Call(_Grid, "ProcessCmdKey", new Message(), Keys.F3);
+                DataRow _Row = _View.GetFocusedDataRow();
+                Type(_View, 0, "lst_name", "Suite");
+                Type(_View, 0, "lst_index", "3");
+                _Row["lst_forecolor"] = -1;
+                _Row["lst_backcolor"] = -16776961;
+                _Row["lst_remark"] = "quiet";
+                Call(_Grid, "ProcessCmdKey", new Message(), Keys.F4);
+                _Open = _Form.Visible;
+                if (_Open) _Form.Close();
+            });
+            Assert.False(_Open);
 
             long _Type = LastID("Listings");
-            Assert.Equal("Booth", Scalar("select lst_name from Listings where lst_type = 12"));
+            Assert.Equal("Suite", Scalar("select lst_name from Listings where lst_type = 12"));
+            Assert.Equal(3L, Convert.ToInt64(Scalar("select lst_index from Listings where lst_type = 12")));
             Assert.Equal(-16776961L, Convert.ToInt64(Scalar("select lst_backcolor from ListingsExtra where lst_auto_id = {0}", _Type)));
         }
 

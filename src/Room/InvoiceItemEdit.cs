@@ -24,7 +24,7 @@ namespace rental.Room
             AddColumn("Plan / Product", "item_key", 160);
             AddColumn("Name", "item_name", 160);
             AddColumn("Qty", "item_qty", 60);
-            AddColumn("Price", "item_price", 90, FormatType.Numeric, "n2");
+            AddColumn("Price", "item_price", 110, FormatType.Numeric, "n2").OptionsColumn.FixedWidth = true;
             AddColumn("Count", "item_count", 70);
             AddColumn("Start", "item_startdate", 120, FormatType.DateTime, "yyyy/MM/dd").OptionsColumn.FixedWidth = true;
             AddColumn("End", "item_enddate", 120, FormatType.DateTime, "yyyy/MM/dd").OptionsColumn.FixedWidth = true;

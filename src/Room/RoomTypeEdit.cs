@@ -85,7 +85,7 @@ namespace rental.Room
                 Action _AddNewAction = delegate {
                     _Edit.AddNew();
                 };
-                _ListForm.AddButton("Add", "add", Keys.F4, true, delegate (object sender2, ButtonClickArgs e2) {
+                _ListForm.AddButton("Add", "add", Keys.F3, true, delegate (object sender2, ButtonClickArgs e2) {
                     _AddNewAction();
                 }, null, true, "");
                 button = _ListForm.AddButton("Save", "save", Keys.F4, false, delegate (object sender2, ButtonClickArgs e2) {
