@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using rental.Menu;
 using Xunit;
 
@@ -14,16 +15,33 @@ namespace rental.Tests
 {
     /// <summary>
     /// Every test starts on a fresh main database made from the shipped schema, logged in as the
-    /// seeded administrator.
+    /// seeded administrator. The per-machine values in the user's registry are put back as they
+    /// were when it ends.
     /// </summary>
-    public abstract class TestDatabase
+    public abstract class TestDatabase : IDisposable
     {
+        private static readonly string[][] _MachineValues = { new[] { "Path", "flat-image" }, new[] { "Printer", "generalprinter" }, new[] { "Printer", "reportprinter" }, new[] { "Design", "report" } };
+        private readonly object[] _Saved;
+
         protected TestDatabase()
         {
+            _Saved = _MachineValues.Select(_Value => Registry.CurrentUser.CreateSubKey(@"Software\rental\" + _Value[0]).GetValue(_Value[1])).ToArray();
             string _File = Common.GetDatabaseInfo().Database;
             if (File.Exists(_File)) File.Delete(_File);
             Common.DBController = Common.OpenDatabase(Common.GetDatabaseInfo());
             Common.LoginUser = new Common.UserInfo { AutoID = 1, Login = "admin", Name = "Administrator", IsAdmin = true, IsSystem = true };
+        }
+
+        public void Dispose()
+        {
+            for (int i = 0; i < _MachineValues.Length; i++)
+            {
+                using (RegistryKey _Key = Registry.CurrentUser.CreateSubKey(@"Software\rental\" + _MachineValues[i][0]))
+                {
+                    if (_Saved[i] == null) _Key.DeleteValue(_MachineValues[i][1], false);
+                    else _Key.SetValue(_MachineValues[i][1], _Saved[i]);
+                }
+            }
         }
 
         protected static void Sql(string pQuery, params object[] pValues)
