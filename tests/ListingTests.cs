@@ -102,16 +102,15 @@ namespace rental.Tests
             {
                 GridView _View = Get<GridView>(AllControls(_Form).OfType<ProductSimpleEdit>().First(), "aMainGridView");
                 DataGridView _Grid = Get<DataGridView>(_View, "aGrid");
-                Action<Keys> _Press = _Key => Call(_Grid.EditingControl ?? _Grid, "ProcessCmdKey", new Message(), _Key);
-                _Press(Keys.F3);
+                PressKey(_Grid, Keys.F3);
                 Type(_View, 0, "prd_code", "C2");
                 Type(_View, 0, "prd_price", "abc");
-                _Press(Keys.F4);
+                PressKey(_Grid, Keys.F4);
                 _Open = _Form.Visible;
                 _Error = _Grid.CurrentCell.ErrorText;
                 _Written = Convert.ToInt64(Scalar("select count(*) from Product"));
                 _Grid.EditingControl.Text = "8";
-                _Press(Keys.F4);
+                PressKey(_Grid, Keys.F4);
                 if (_Form.Visible) _Form.Close();
             });
             Assert.True(_Open);

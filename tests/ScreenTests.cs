@@ -183,14 +183,14 @@ namespace rental.Tests
             {
                 GridView _View = Get<GridView>(AllControls(_Form).OfType<RoomTypeEdit>().First(), "aMainGridView");
                 DataGridView _Grid = Get<DataGridView>(_View, "aGrid");
-                Call(_Grid, "ProcessCmdKey", new Message(), Keys.F3);
+                PressKey(_Grid, Keys.F3);
                 DataRow _Row = _View.GetFocusedDataRow();
                 Type(_View, 0, "lst_name", "Suite");
                 Type(_View, 0, "lst_index", "3");
                 _Row["lst_forecolor"] = -1;
                 _Row["lst_backcolor"] = -16776961;
                 _Row["lst_remark"] = "quiet";
-                Call(_Grid, "ProcessCmdKey", new Message(), Keys.F4);
+                PressKey(_Grid, Keys.F4);
                 _Open = _Form.Visible;
                 if (_Open) _Form.Close();
             });

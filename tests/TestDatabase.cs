@@ -20,12 +20,14 @@ namespace rental.Tests
     /// </summary>
     public abstract class TestDatabase : IDisposable
     {
-        private static readonly string[][] _MachineValues = { new[] { "Path", "flat-image" }, new[] { "Printer", "generalprinter" }, new[] { "Printer", "reportprinter" }, new[] { "Design", "report" } };
-        private readonly object[] _Saved;
+        /// <summary>
+        /// Every value under the program's registry key before the test, by section and name.
+        /// </summary>
+        private readonly Dictionary<Tuple<string, string>, object> _Saved = new Dictionary<Tuple<string, string>, object>();
 
         protected TestDatabase()
         {
-            _Saved = _MachineValues.Select(_Value => Registry.CurrentUser.CreateSubKey(@"Software\rental\" + _Value[0]).GetValue(_Value[1])).ToArray();
+            ForEachMachineValue((_Key, _Value) => _Saved[_Value] = _Key.GetValue(_Value.Item2));
             string _File = Common.GetDatabaseInfo().Database;
             if (File.Exists(_File)) File.Delete(_File);
             Common.DBController = Common.OpenDatabase(Common.GetDatabaseInfo());
@@ -34,12 +36,23 @@ namespace rental.Tests
 
         public void Dispose()
         {
-            for (int i = 0; i < _MachineValues.Length; i++)
+            ForEachMachineValue((_Key, _Value) =>
             {
-                using (RegistryKey _Key = Registry.CurrentUser.CreateSubKey(@"Software\rental\" + _MachineValues[i][0]))
+                if (_Saved.ContainsKey(_Value)) _Key.SetValue(_Value.Item2, _Saved[_Value]);
+                else _Key.DeleteValue(_Value.Item2);
+            });
+        }
+
+        private static void ForEachMachineValue(Action<RegistryKey, Tuple<string, string>> pAction)
+        {
+            using (RegistryKey _Root = Registry.CurrentUser.CreateSubKey(@"Software\rental"))
+            {
+                foreach (string _Section in _Root.GetSubKeyNames())
                 {
-                    if (_Saved[i] == null) _Key.DeleteValue(_MachineValues[i][1], false);
-                    else _Key.SetValue(_MachineValues[i][1], _Saved[i]);
+                    using (RegistryKey _Key = _Root.OpenSubKey(_Section, true))
+                    {
+                        foreach (string _Name in _Key.GetValueNames()) pAction(_Key, Tuple.Create(_Section, _Name));
+                    }
                 }
             }
         }
@@ -170,6 +183,14 @@ namespace rental.Tests
             {
                 if (_Item.Text == pText) _Item.PerformClick();
             }
+        }
+
+        /// <summary>
+        /// Presses a shortcut key where the grid, or the editor open in it, has the focus.
+        /// </summary>
+        protected static void PressKey(DataGridView pGrid, Keys pKey)
+        {
+            Call(pGrid.EditingControl ?? pGrid, "ProcessCmdKey", new Message(), pKey);
         }
 
         protected static object Call(object pOwner, string pName, params object[] pArgs)
