@@ -858,14 +858,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             aGrid.CellEndEdit += (sender, e) => aGrid[e.ColumnIndex, e.RowIndex].ErrorText = "";
             aGrid.Validating += (sender, e) => e.Cancel = aGrid.IsCurrentCellInEditMode && !aGrid.EndEdit();
+            // The focused row is followed by its number and its data row: a delete can change the
+            // row under the same number, or move the current row as the grid's row is removed.
             int _Focused = InvalidRowHandle;
-            aGrid.CurrentCellChanged += (sender, e) =>
+            DataRow _FocusedRow = null;
+            EventHandler _FollowFocus = (sender, e) =>
             {
-                if (FocusedRowHandle == _Focused) return;
+                if (FocusedRowHandle == _Focused && GetFocusedDataRow() == _FocusedRow) return;
                 FocusedRowChangedEventArgs _Args = new FocusedRowChangedEventArgs { PrevFocusedRowHandle = _Focused, FocusedRowHandle = FocusedRowHandle };
                 _Focused = FocusedRowHandle;
+                _FocusedRow = GetFocusedDataRow();
                 FocusedRowChanged(this, _Args);
             };
+            aGrid.CurrentCellChanged += _FollowFocus;
+            aGrid.RowsRemoved += (sender, e) => _FollowFocus(sender, e);
 
             aGrid.ColumnWidthChanged += (sender, e) => { if (e.Column.Tag is GridColumn && !_Fitting) ((GridColumn)e.Column.Tag).Width = e.Column.Width; };
             aGrid.SizeChanged += (sender, e) => FitColumns();

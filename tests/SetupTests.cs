@@ -84,6 +84,32 @@ namespace rental.Tests
         }
 
         [Fact]
+        public void AfterADeleteTheTreeAndSaveFollowTheHighlightedUser()
+        {
+            Sql("insert into Users (usr_login, usr_password) values ('aaa', '1')");
+            long _Aaa = LastID("Users");
+            Sql("insert into Users (usr_login, usr_password) values ('clerk', '1')");
+            long _Clerk = LastID("Users");
+            Sql("insert into UserSecurity (uss_usr_auto_id, uss_key) values ({0}, 'setup-status')", _Aaa);
+            Sql("insert into UserSecurity (uss_usr_auto_id, uss_key) values ({0}, 'setup-invoice')", _Clerk);
+            Answer(DialogResult.OK, () => UserEdit.OnShowListing(null, EventArgs.Empty), _Form =>
+            {
+                UserEdit _Edit = AllControls(_Form).OfType<UserEdit>().First();
+                DataGridView _Grid = Get<DataGridView>(Get<DevExpress.XtraGrid.Views.Grid.GridView>(_Edit, "aMainGridView"), "aGrid");
+                Answer(DialogResult.OK, () => PressKey(_Grid, Keys.F5));
+                Assert.Equal("admin", _Edit.GetFocusedDataRow()["usr_login"]);
+                TreeView _Tree = (TreeView)Get<UserSecurity>(_Edit, "aSecurity").Controls["aMainTreeView"];
+                Assert.False(_Tree.Nodes["setup-invoice"].Checked);
+                _Tree.Nodes["setup-booking"].Checked = true;
+                PressKey(_Grid, Keys.F4);
+                if (_Form.Visible) _Form.Close();
+            });
+
+            Assert.Equal(1L, Scalar("select count(*) from UserSecurity where uss_usr_auto_id = 1 and uss_key = 'setup-booking'"));
+            Assert.Equal("setup-invoice", Scalar("select group_concat(uss_key) from UserSecurity where uss_usr_auto_id = {0}", _Clerk));
+        }
+
+        [Fact]
         public void BackupWritesACopy()
         {
             string _Database = Common.GetDatabaseInfo().Database;
