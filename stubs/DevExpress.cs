@@ -987,6 +987,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             aGrid.EndEdit();
         }
 
+        /// <summary>
+        /// Closes the cell's editor; what was typed into it is dropped.
+        /// </summary>
+        public void HideEditor()
+        {
+            aGrid.CancelEdit();
+            aGrid.EndEdit();
+        }
+
         private bool _UpdatingRow;
 
         /// <summary>

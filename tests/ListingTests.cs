@@ -120,6 +120,35 @@ namespace rental.Tests
         }
 
         [Fact]
+        public void DeleteDropsWhatIsTypedIntoTheLastRow()
+        {
+            AddPlan("P01", PlanInterval.Daily, 10);
+            AddPlan("P02", PlanInterval.Daily, 10);
+            AddPlan("P03", PlanInterval.Daily, 10);
+            int _Errors = 0;
+            object _Focused = null;
+            Answer(DialogResult.OK, () => PlanEdit.OnShowListing(null, EventArgs.Empty), _Form =>
+            {
+                GridView _View = Get<GridView>(AllControls(_Form).OfType<PlanEdit>().First(), "aMainGridView");
+                DataGridView _Grid = Get<DataGridView>(_View, "aGrid");
+                _Grid.DataError += (sender, e) => _Errors++;
+                _Grid.CurrentCell = _Grid["plan_name", 2];
+                _Grid.BeginEdit(true);
+                _Grid.EditingControl.Text = "Gamma";
+                _Grid.NotifyCurrentCellDirty(true);
+                Answer(DialogResult.OK, () => PressKey(_Grid, Keys.F5));
+                Application.DoEvents();
+                _Focused = _View.GetFocusedDataRow()?["plan_no"];
+                Type(_View, 1, "plan_name", "Bravo");
+                PressKey(_Grid, Keys.F4);
+                if (_Form.Visible) _Form.Close();
+            });
+            Assert.Equal(0, _Errors);
+            Assert.Equal("P02", _Focused);
+            Assert.Equal("P01 Plan P01,P02 Bravo", Scalar("select group_concat(plan_no || ' ' || plan_name) from Plans"));
+        }
+
+        [Fact]
         public void PaymentTypeIsAPayMethodListing()
         {
             RoundTrip(() => new PaymentTypeEdit(), "Listings", "lst_name", "Card", "lst_name", "Cash");

@@ -128,6 +128,7 @@ namespace rental.General
             DataRow _Row = aMainGridView.GetFocusedDataRow();
             if (_Row != null && CanDelete(_Row) && Common.ShowMessage("Are you sure to delete?", MessageType.YesNo) == DialogResult.OK)
             {
+                aMainGridView.HideEditor();
                 _Row.Delete();
             }
         }
