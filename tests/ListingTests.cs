@@ -89,7 +89,6 @@ namespace rental.Tests
         public void ProductIsSaved()
         {
             RoundTrip(() => new ProductSimpleEdit(), "Product", "prd_price", 12.5, "prd_code", "C1", "prd_name", "Coffee", "prd_price", 3);
-
         }
 
         [Fact]
@@ -132,10 +131,7 @@ namespace rental.Tests
                 GridView _View = Get<GridView>(AllControls(_Form).OfType<PlanEdit>().First(), "aMainGridView");
                 DataGridView _Grid = Get<DataGridView>(_View, "aGrid");
                 _Grid.DataError += (sender, e) => _Errors++;
-                _Grid.CurrentCell = _Grid["plan_name", 2];
-                _Grid.BeginEdit(true);
-                _Grid.EditingControl.Text = "Gamma";
-                _Grid.NotifyCurrentCellDirty(true);
+                Type(_View, 2, "plan_name", "Gamma", false);
                 Answer(DialogResult.OK, () => PressKey(_Grid, Keys.F5));
                 Application.DoEvents();
                 _Focused = _View.GetFocusedDataRow()?["plan_no"];

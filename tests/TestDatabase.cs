@@ -155,9 +155,9 @@ namespace rental.Tests
 
         /// <summary>
         /// Types pText into the grid's cell as a user does: the cell is focused, edited in its
-        /// editor (one still open on it is typed over), and left.
+        /// editor (one still open on it is typed over), and left unless pLeave is false.
         /// </summary>
-        protected static void Type(DevExpress.XtraGrid.Views.Grid.GridView pView, int pRowHandle, string pFieldName, string pText)
+        protected static void Type(DevExpress.XtraGrid.Views.Grid.GridView pView, int pRowHandle, string pFieldName, string pText, bool pLeave = true)
         {
             DataGridView _Grid = Get<DataGridView>(pView, "aGrid");
             _Grid.Focus();
@@ -168,6 +168,7 @@ namespace rental.Tests
             }
             _Grid.EditingControl.Text = pText;
             _Grid.NotifyCurrentCellDirty(true);
+            if (!pLeave) return;
             _Grid.EndEdit();
             Application.DoEvents();
         }
