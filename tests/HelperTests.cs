@@ -121,6 +121,11 @@ namespace rental.Tests
             Assert.Equal(13, Remain(_Item));
             Assert.IsType<DBNull>(Scalar("select rlog_end_time from RoomLog where _auto_id = {0}", _Now));
             Assert.Equal("", Common.GetSetting("working_adjustment", "x"));
+
+            // A call that finds another run's flag skips the work and leaves the flag to that run.
+            Common.SetSetting("working_adjustment", "1");
+            Assert.False(Helper.CalculateAdjustment());
+            Assert.Equal("1", Common.GetSetting("working_adjustment", ""));
         }
 
         [Fact]
@@ -136,6 +141,10 @@ namespace rental.Tests
             Assert.False(Helper.CalculateAbsent(Today.AddDays(-1), Today.AddDays(-1)));
             Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from RoomLog where rlog_absent = 1 and rlog_end_time is not null")));
             Assert.Equal(9, Remain(_Item));
+
+            Common.SetSetting("working_absent", "1");
+            Assert.False(Helper.CalculateAbsent(Today, Today));
+            Assert.Equal("1", Common.GetSetting("working_absent", ""));
         }
 
         [Fact]

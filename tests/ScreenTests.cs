@@ -74,11 +74,13 @@ namespace rental.Tests
         public void SeatClickChecksInOnceAndCheckOutDeducts()
         {
             CheckIn();
+            ButtonSelection _Seats = Get<ButtonSelection>(_Screen, "aSeatListing");
+            Control _Shown = _Seats.Controls[0];
             Call(_Screen, "ASeatBack_Click", null, EventArgs.Empty);
             _Screen.SelectPackage();
             Assert.Equal("Select other rooms", Get<Label>(_Screen, "aMessage").Text);
+            Assert.True(_Shown.IsDisposed);
 
-            ButtonSelection _Seats = Get<ButtonSelection>(_Screen, "aSeatListing");
             Call(_Seats.Controls[0], "OnClick", EventArgs.Empty);
             Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from RoomLog")));
             Assert.Equal("A1", Scalar("select rlog_room_no from RoomLog"));
@@ -179,7 +181,8 @@ namespace rental.Tests
         public void RoomTypeKeysAddAndSaveANewTypeWithItsColours()
         {
             bool _Open = true;
-            Answer(DialogResult.OK, () => RoomTypeEdit.ShowEditForm(), _Form =>
+            bool _Saved = false;
+            Answer(DialogResult.OK, () => _Saved = RoomTypeEdit.ShowEditForm(), _Form =>
             {
                 GridView _View = Get<GridView>(AllControls(_Form).OfType<RoomTypeEdit>().First(), "aMainGridView");
                 DataGridView _Grid = Get<DataGridView>(_View, "aGrid");
@@ -195,6 +198,7 @@ namespace rental.Tests
                 if (_Open) _Form.Close();
             });
             Assert.False(_Open);
+            Assert.True(_Saved);
 
             long _Type = LastID("Listings");
             Assert.Equal("Suite", Scalar("select lst_name from Listings where lst_type = 12"));

@@ -24,6 +24,10 @@ namespace rental.Room
             // ones.
             _Top = 5;
             this.Controls.Clear();
+            foreach (SimpleButton _Button in _ValueList.Keys)
+            {
+                _Button.Dispose();
+            }
             _ValueList.Clear();
         }
 

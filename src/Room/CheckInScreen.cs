@@ -196,7 +196,7 @@ namespace rental.Room
         public void StopTimeout()
         {
             if (_TimeoutTimer != null)
-                _TimeoutTimer.Change(-1, -1);
+                _TimeoutTimer.Dispose();
             aTimeoutBar.Position = 0;
         }
 
@@ -337,6 +337,8 @@ namespace rental.Room
                 });
 
                 _Form.ShowDialog();
+                _Screen.StopTimer();
+                _Screen.StopTimeout();
             }
         }
 

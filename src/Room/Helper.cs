@@ -326,11 +326,11 @@ namespace rental.Room
                 }
                 catch (Exception _Exp)
                 {
-
+                    _Result = false;
                 }
+                // The run that set the flag clears it again so the next call can run.
+                Common.SetSetting("working_adjustment", "");
             }
-            // The flag is cleared again so the next call can run.
-            Common.SetSetting("working_adjustment", "");
 
             return _Result;
         }
@@ -381,10 +381,10 @@ namespace rental.Room
                 }
                 catch (Exception _Exp)
                 {
-
+                    _Result = false;
                 }
+                Common.SetSetting("working_absent", "");
             }
-            Common.SetSetting("working_absent", "");
 
             return _Result;
         }

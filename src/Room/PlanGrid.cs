@@ -781,7 +781,7 @@ namespace rental.Room
             if (pForeColor != Color.Empty)
             {
                 _Format.Appearance.ForeColor = pForeColor;
-                _Format.Appearance.Options.UseFont = true;
+                _Format.Appearance.Options.UseForeColor = true;
             }
             if (pBackColor != Color.Empty)
             {

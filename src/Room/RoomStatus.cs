@@ -207,8 +207,8 @@ namespace rental.Room
                 {
                     this.Invoke(new Action(() =>
                     {
-                        // A failing refresh is swallowed, so the grid keeps its previous values
-                        // and the timer keeps ticking.
+                        // A failing refresh is swallowed: the rows it did not reach keep their
+                        // previous values, Last Update keeps its time and the timer keeps ticking.
                         try
                         {
                             RefreshData();
@@ -266,75 +266,81 @@ namespace rental.Room
 
             // Batches the per-row changes so the grid redraws once instead of once per cell.
             aMainGridView.BeginDataUpdate();
-            foreach (DataRow drM in MainDataTable.Rows)
+            try
             {
-                string strRoomNo = drM["room_no"].ToString();
-                // Find needs the view's Sort on the room number column and returns -1 when no row
-                // matches.
-                int find = dv1.Find(strRoomNo);
-                if (find >= 0)
+                foreach (DataRow drM in MainDataTable.Rows)
                 {
-                    // Only a status of 1 shows as Locked. Any other value, or no row for the day,
-                    // clears the cell.
-                    int intLocked = Convert.ToInt32(dv1[find]["rst_status"]);
-                    if (intLocked == 1)
-                        drM["room_locked"] = "Locked";
+                    string strRoomNo = drM["room_no"].ToString();
+                    // Find needs the view's Sort on the room number column and returns -1 when no row
+                    // matches.
+                    int find = dv1.Find(strRoomNo);
+                    if (find >= 0)
+                    {
+                        // Only a status of 1 shows as Locked. Any other value, or no row for the day,
+                        // clears the cell.
+                        int intLocked = Convert.ToInt32(dv1[find]["rst_status"]);
+                        if (intLocked == 1)
+                            drM["room_locked"] = "Locked";
+                        else
+                            drM["room_locked"] = "";
+                    }
                     else
+                    {
                         drM["room_locked"] = "";
-                }
-                else
-                {
-                    drM["room_locked"] = "";
-                }
+                    }
 
-                find = dv2.Find(strRoomNo);
-                if (find >= 0)
-                {
-                    DateTime dtStart = Convert.ToDateTime(dv2[find]["rlog_start_time"]);
-                    drM["room_start"] = dtStart.ToString("HH:mm");
-                    // A log with no end time means the guest is still in the room.
-                    if (dv2[find].Row.IsNull("rlog_end_time"))
-                        drM["room_status"] = "Occupied";
+                    find = dv2.Find(strRoomNo);
+                    if (find >= 0)
+                    {
+                        DateTime dtStart = Convert.ToDateTime(dv2[find]["rlog_start_time"]);
+                        drM["room_start"] = dtStart.ToString("HH:mm");
+                        // A log with no end time means the guest is still in the room.
+                        if (dv2[find].Row.IsNull("rlog_end_time"))
+                            drM["room_status"] = "Occupied";
+                        else
+                            drM["room_status"] = "";
+                        drM["room_name"] = dv2[find]["cus_othername"].ToString();
+                        drM["room_login"] = dv2[find]["cus_login"].ToString();
+                    }
                     else
+                    {
+                        drM["room_start"] = "";
                         drM["room_status"] = "";
-                    drM["room_name"] = dv2[find]["cus_othername"].ToString();
-                    drM["room_login"] = dv2[find]["cus_login"].ToString();
-                }
-                else
-                {
-                    drM["room_start"] = "";
-                    drM["room_status"] = "";
-                    drM["room_name"] = "";
-                    drM["room_login"] = "";
-                }
+                        drM["room_name"] = "";
+                        drM["room_login"] = "";
+                    }
 
-                // end_date is NULL while a stay is still open, so this filter keeps only finished
-                // stays. Quotes in the room number are doubled so the RowFilter expression stays
-                // valid.
-                dvRoomLog.RowFilter = string.Format("rlog_room_no = '{0}' and (Isnull(end_date,'') <> '')", strRoomNo.Replace("'", "''"));
-                // dvRoomLog is sorted by end time descending, so row 0 is the latest check-out of
-                // the day for this room.
-                if (dvRoomLog.Count > 0)
-                {
-                    DateTime endTime = Convert.ToDateTime(dvRoomLog[0]["rlog_end_time"]);
-                    drM["room_end"] = endTime.ToString("HH:mm");
-                }
-                else
-                {
-                    drM["room_end"] = "";
-                }
+                    // end_date is NULL while a stay is still open, so this filter keeps only finished
+                    // stays. Quotes in the room number are doubled so the RowFilter expression stays
+                    // valid.
+                    dvRoomLog.RowFilter = string.Format("rlog_room_no = '{0}' and (Isnull(end_date,'') <> '')", strRoomNo.Replace("'", "''"));
+                    // dvRoomLog is sorted by end time descending, so row 0 is the latest check-out of
+                    // the day for this room.
+                    if (dvRoomLog.Count > 0)
+                    {
+                        DateTime endTime = Convert.ToDateTime(dvRoomLog[0]["rlog_end_time"]);
+                        drM["room_end"] = endTime.ToString("HH:mm");
+                    }
+                    else
+                    {
+                        drM["room_end"] = "";
+                    }
 
-                find = dv3.Find(strRoomNo);
-                if (find >= 0)
-                {
-                    drM["room_book"] = string.Format("{0}", dv3[find]["cus_othername"].ToString());
-                }
-                else
-                {
-                    drM["room_book"] = "";
+                    find = dv3.Find(strRoomNo);
+                    if (find >= 0)
+                    {
+                        drM["room_book"] = string.Format("{0}", dv3[find]["cus_othername"].ToString());
+                    }
+                    else
+                    {
+                        drM["room_book"] = "";
+                    }
                 }
             }
-            aMainGridView.EndDataUpdate();
+            finally
+            {
+                aMainGridView.EndDataUpdate();
+            }
 
             // The time comes from the database server clock, not the local machine.
             aLastUpdate.Text = "Last Update: " + Common.DBController.GetSystemDateTime().ToString("yyyy/MM/dd HH:mm:ss");
@@ -379,9 +385,9 @@ namespace rental.Room
                 {
                     result = true;
                 }
+                // Stops callbacks once the dialog has closed, so they no longer reach this control.
+                _RoomStatus.StopTimer();
             }
-            // Stops callbacks once the dialog has closed, so they no longer reach this control.
-            _RoomStatus.StopTimer();
 
             return result;
         }
@@ -453,6 +459,10 @@ namespace rental.Room
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (_MainThread != null))
+            {
+                _MainThread.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -50,12 +50,15 @@ namespace rental.Room
                     {
                         Color fore = Color.FromArgb(Convert.ToInt32(main.GetValue(dataRow, "lst_forecolor", Color.White.ToArgb())));
                         Color back = Color.FromArgb(Convert.ToInt32(main.GetValue(dataRow, "lst_backcolor", Color.Transparent.ToArgb())));
-                        e.Graphics.FillRectangle(new SolidBrush(back), e.Bounds);
-                        StringFormat format = new StringFormat {
+                        using (SolidBrush backBrush = new SolidBrush(back), foreBrush = new SolidBrush(fore))
+                        using (StringFormat format = new StringFormat {
                             Alignment = StringAlignment.Center,
                             LineAlignment = StringAlignment.Center
-                        };
-                        e.Graphics.DrawString("Sample", this.Font, new SolidBrush(fore), e.Bounds, format);
+                        })
+                        {
+                            e.Graphics.FillRectangle(backBrush, e.Bounds);
+                            e.Graphics.DrawString("Sample", this.Font, foreBrush, e.Bounds, format);
+                        }
                         e.Handled = true;
                     }
                     catch (Exception)
@@ -79,6 +82,7 @@ namespace rental.Room
                 Action _SaveAction = delegate {
                     if (_Edit.SaveData())
                     {
+                        _ListForm.DialogResult = DialogResult.OK;
                         _ListForm.Close();
                     }
                 };
