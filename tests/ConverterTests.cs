@@ -35,6 +35,20 @@ namespace rental.Tests
             Assert.Equal(0.1, Convert.ToDouble(Scalar("select rate_value from Rates where _auto_id = 9")));
             Assert.Equal("imported", Scalar("select cus_login from Customer"));
             Assert.Equal(12L, Convert.ToInt64(Scalar("select _auto_id from Customer")));
+
+            // A single database that cannot be opened is reported, and nothing is copied.
+            File.Delete(_Info.Database);
+            Directory.CreateDirectory(_Info.Database);
+            try
+            {
+                _Converter.ImportDataTable();
+                Assert.Equal("Fail to open single database!", Assert.Single(_Errors));
+                Assert.Equal("imported", Scalar("select cus_login from Customer"));
+            }
+            finally
+            {
+                Directory.Delete(_Info.Database);
+            }
         }
     }
 }

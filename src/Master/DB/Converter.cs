@@ -46,6 +46,11 @@ namespace rental.Master.DB
         public void ImportDataTable()
         {
             DBController _Controller = OpenSingleDatabase();
+            if (_Controller == null)
+            {
+                UpdateError.Invoke(this, new ErrorArgs() { ErrorMessage = "Fail to open single database!" });
+                return;
+            }
             DataTable _TableList = null;
             DataTable _TableColumnList = null;
             using (_Controller.Open())
