@@ -28,7 +28,8 @@ namespace rental.General {
             int xp = 20;//x pos
             var format = Common.GetStringFormat();
             format.Alignment = StringAlignment.Near;
-            var CaptionFont = new Font(Font.FontFamily, Font.Size, FontStyle.Bold);
+            using (var CaptionFont = new Font(Font.FontFamily, Font.Size, FontStyle.Bold))
+            using (var brush = new SolidBrush(this.ForeColor))
             foreach (string cc in this.DrawList.Keys) {
                 SizeF ss = e.Graphics.MeasureString(cc, Font);
                 // A value of "-" marks a spacer row: it draws nothing and moves down half a line
@@ -41,8 +42,8 @@ namespace rental.General {
                     // The value column starts 5 px right of the caption column. With xp 20 and
                     // CaptionWidth 100 it starts at x 125.
                     RectangleF r2 = new RectangleF(r.Right + 5, yp, Width - xp - r.Width, ss.Height);
-                    e.Graphics.DrawString(cc, CaptionFont, new SolidBrush(this.ForeColor), r, format);
-                    e.Graphics.DrawString(this.DrawList[cc], Font, new SolidBrush(this.ForeColor), r2, format);
+                    e.Graphics.DrawString(cc, CaptionFont, brush, r, format);
+                    e.Graphics.DrawString(this.DrawList[cc], Font, brush, r2, format);
                     // Row height is measured in the regular font, though the caption draws bold;
                     // rows are 2 px apart.
                     yp += ss.ToSize().Height + 2;
