@@ -615,14 +615,14 @@ namespace rental.Room
             command.AddParameter("@5", DbType.Int64, Customer.PlanAutoID);
             command.AddParameter("@6", DbType.DateTime, Customer.CheckinTime.Value);
             command.AddParameter("@7", DbType.DateTime, DBNull.Value);
-            command.AddParameter("@8", DbType.Int32, 0);
+            command.AddParameter("@8", DbType.Int32, (int)CHECKIN_TYPE.WALKIN);
             command.AddParameter("@9", DbType.DateTime, DBNull.Value);
             command.AddParameter("@10", DbType.DateTime, DBNull.Value);
             command.AddParameter("@11", DbType.String, "");
             command.AddParameter("@12", DbType.Int32, used);
             command.AddParameter("@13", DbType.Int32, (int)Customer.Interval);
             command.AddParameter("@14", DbType.Int64, Customer.BookingAutoID);
-            command.AddParameter("@15", DbType.Int32, 0);
+            command.AddParameter("@15", DbType.Int32, (int)ABSENT_TYPE.None);
 
             isOK = Common.DBController.Execute(command);
 
@@ -701,7 +701,7 @@ namespace rental.Room
                         aCheckOutMessage2.SetValue("Used:", string.Format("{0} {1}", used <= 0 ? 1 : used, Common.GetPlanIntervalCaption(Customer.Interval == PlanInterval.Monthly ? PlanInterval.Daily : Customer.Interval)));
 
 
-                        if ((int)Customer.Interval == 0 || Customer.Interval == PlanInterval.Daily)
+                        if (Customer.Interval == PlanInterval.Hourly || Customer.Interval == PlanInterval.Daily)
                         {
                             aCheckOutMessage3.SetValue("Remaining:", string.Format("{0} / {1} {2}", remaining, quantity * itemCount, Common.GetPlanIntervalCaption(Customer.Interval)));
                         }

@@ -180,7 +180,7 @@ namespace rental.Room
                                             {1}
 
                                             order by item_expirydate, item_startdate desc
-                                            ", pCustomerAutoID, _DateCondStr, 0, _RemainCondStr
+                                            ", pCustomerAutoID, _DateCondStr, (int)FETCH_TYPE.Plan, _RemainCondStr
                                             );
 
             DataTable _ResultTable = Common.DBController.Fill(_InvoiceSql);
@@ -325,7 +325,7 @@ namespace rental.Room
                                             where InvoiceDetails.item_cus_auto_id = {0} 
                                             and InvoiceDetails.item_auto_id = {1}
                                             order by Invoice.inv_date desc, Plans.plan_no",
-                                            pCustomerAutoID, pPlanAutoID, 0, _MaxRecord
+                                            pCustomerAutoID, pPlanAutoID, (int)FETCH_TYPE.Plan, _MaxRecord
                                             );
 
             //Load Data
@@ -637,7 +637,7 @@ namespace rental.Room
                                             inner join PlanInterval on PlanInterval.int_id = Plans.plan_interval
                                             inner join Customer on Customer._auto_id = Invoice.inv_cus_auto_id
                                             {0}
-                                            order by Invoice.inv_date desc, Plans.plan_no", _Filter, 0
+                                            order by Invoice.inv_date desc, Plans.plan_no", _Filter, (int)FETCH_TYPE.Plan
                                             );
 
             DataTable _ResultTable = Common.DBController.Fill(_InvoiceSql);
@@ -734,7 +734,7 @@ namespace rental.Room
                                             inner join Plans on Plans._auto_id = InvoiceDetails.item_auto_id and InvoiceDetails.item_type = {1}
                                             inner join Invoice on Invoice._auto_id = InvoiceDetails.item_inv_auto_id
                                             {0}
-                                            order by RoomLog.rlog_date, RoomLog.rlog_start_time, RoomLog.rlog_end_time", _Filter, 0
+                                            order by RoomLog.rlog_date, RoomLog.rlog_start_time, RoomLog.rlog_end_time", _Filter, (int)FETCH_TYPE.Plan
                                             );
 
             DataTable _ResultTable = Common.DBController.Fill(_InvoiceSql);

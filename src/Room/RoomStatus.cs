@@ -279,7 +279,7 @@ namespace rental.Room
                         // Only a status of 1 shows as Locked. Any other value, or no row for the day,
                         // clears the cell.
                         int intLocked = Convert.ToInt32(dv1[find]["rst_status"]);
-                        if (intLocked == 1)
+                        if (intLocked == (int)ROOM_STATUS.BROKEN)
                             drM["room_locked"] = "Locked";
                         else
                             drM["room_locked"] = "";
@@ -412,7 +412,7 @@ namespace rental.Room
                     // it (0). The grid cell changes only after the database update succeeds.
                     if (string.IsNullOrEmpty(e.CellValue.ToString()))
                     {
-                        if (rental.Master.DB.Helper.UpdateRoomStatus(strRoomNo, date, 1))
+                        if (rental.Master.DB.Helper.UpdateRoomStatus(strRoomNo, date, (int)ROOM_STATUS.BROKEN))
                         {
                             aMainGridView.SetRowCellValue(e.RowHandle, aMainGridView.Columns["room_locked"], "Locked");
                         }
@@ -423,7 +423,7 @@ namespace rental.Room
                     }
                     else
                     {
-                        if (rental.Master.DB.Helper.UpdateRoomStatus(strRoomNo, date, 0))
+                        if (rental.Master.DB.Helper.UpdateRoomStatus(strRoomNo, date, (int)ROOM_STATUS.NORMAL))
                         {
                             aMainGridView.SetRowCellValue(e.RowHandle, aMainGridView.Columns["room_locked"], "");
                         }

@@ -225,7 +225,7 @@ namespace rental.Room
                                             from Listings 
                                             left join ListingsExtra on Listings._auto_id = ListingsExtra.lst_auto_id
                                             where lst_type = {0}
-                                            order by lst_index", 12);
+                                            order by lst_index", (int)ListingType.RoomType);
             DataTable table = Common.DBController.Fill(sql);
             this.aMainGrid.DataSource = new DataView(table);
         }
@@ -267,7 +267,7 @@ namespace rental.Room
                                                        ,{1}
                                                        ,{2}
                                                        ,1
-                                                        ,0)", Common.ReplaceSqlQuote(new object[] { lst_name, lst_index, 12 }));
+                                                        ,0)", Common.ReplaceSqlQuote(new object[] { lst_name, lst_index, (int)ListingType.RoomType }));
                     }
                     CommandInfo _Command = new CommandInfo(sql, SeasonWorkshopCore.Database.CommandType.Text, lst_auto_id <= 0);
                     retVal = Common.DBController.Execute(_Command);
