@@ -133,7 +133,6 @@ namespace rental
         /// <returns>更新的资料行数</returns>
         public int UpdateMortgage(DateTime pDate)
         {
-            bool _Return = false;
             int _Row = 0;
             // Any flp_pay_auto_id of -1 or less counts as outstanding.
             string _SQL = @"select count(*) as total from [FlatPayment] 
@@ -162,7 +161,7 @@ namespace rental
                                     and flp_pay_auto_id <= -1";
 
                         string _CMD = string.Format(_SQL, COAAutoID, pDate.Date.AddDays(1).ToString("yyyy/MM/dd"));
-                        _Return = Common.DBController.ExecuteQuery(_CMD);
+                        Common.DBController.ExecuteQuery(_CMD);
                     }
                 }
             }
@@ -176,8 +175,6 @@ namespace rental
         /// </summary>
         public static bool InsertMortgage(long pFlatAutoID, long pCOAAutoID, long pBankAutoID, long pPayAutoID, DateTime pDate, decimal pAmount, decimal pRate, decimal pTotal)
         {
-            bool _Return = false;
-
             string _SQL = @"INSERT INTO [FlatPayment]
                            ([flp_flat_auto_id]
                            ,[flp_coa_auto_id]
@@ -212,9 +209,7 @@ namespace rental
             _Cmd.AddParameter("@8", DbType.String, "");
             _Cmd.AddParameter("@9", DbType.Int64, -1);
             _Cmd.AddParameter("@10", DbType.Int64, pBankAutoID);
-            _Return = Common.DBController.Execute(_Cmd);
-
-            return _Return;
+            return Common.DBController.Execute(_Cmd);
         }
 
         public enum MortgageDateType

@@ -45,8 +45,8 @@ namespace rental.General {
         public DateTime? CheckOutDate { get { return this._CheckOutDate; } set { this._CheckOutDate = value; } }
 
         public string DateTimeFormat { get; set; }
-        private DateTime? _CheckInDate = default(DateTime?);
-        private DateTime? _CheckOutDate = default(DateTime?);
+        private DateTime? _CheckInDate = null;
+        private DateTime? _CheckOutDate = null;
 
         /// <summary>
         /// Shows only CheckIn until a check-in time exists, then the check-in time and CheckOut.
@@ -87,9 +87,9 @@ namespace rental.General {
         /// </summary>
         private void aCancel_Click(object sender, EventArgs e) {
             if (this.CheckOutDate.HasValue)
-                this.CheckOutDate = default(DateTime?);
+                this.CheckOutDate = null;
             else if (this.CheckInDate.HasValue) {
-                this.CheckInDate = default(DateTime?);
+                this.CheckInDate = null;
             }
             this.RefreshCheckInOut();
         }

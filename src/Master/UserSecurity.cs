@@ -137,10 +137,7 @@ namespace rental.Master
         /// </summary>
         public List<string> GetCheckedList()
         {
-            List<string> _list = new List<string>();
-            var q = _NodeList.Where(_Node => { return _Node.Value.Checked; }).Select(_Node => { return _Node.Key; }).OrderBy(_Node => { return _Node; });
-            _list = q.ToList();
-            return _list;
+            return _NodeList.Where(_Node => { return _Node.Value.Checked; }).Select(_Node => { return _Node.Key; }).OrderBy(_Node => { return _Node; }).ToList();
         }
         private TreeNode AddNode(string pCaption, string pKey, TreeNode pParent = null)
         {

@@ -313,7 +313,7 @@ namespace rental.Menu
                                 cmd2.AddParameter("@1", System.Data.DbType.String, dic[gkey].Item1);
                                 cmd2.AddParameter("@2", System.Data.DbType.String, dic[gkey].Item2);
                                 cmd2.AddParameter("@3", System.Data.DbType.Int64, gkey);
-                                bool success2 = Common.DBController.Execute(cmd2);
+                                Common.DBController.Execute(cmd2);
                             }
                         }
 						Common.SetSetting("group_balance_code", sf.GroupBalanceCode);

@@ -19,7 +19,7 @@ namespace rental.Room
         {
             DataTable _Table =
                 Common.DBController.Fill(
-                    string.Format("select _auto_id, room_no from Room where room_enabled=1 order by room_no")
+                    "select _auto_id, room_no from Room where room_enabled=1 order by room_no"
                     );
 
 

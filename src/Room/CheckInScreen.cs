@@ -788,7 +788,7 @@ namespace rental.Room
                     {
                         long seatAutoID = Convert.ToInt64(dr["_auto_id"]);
                         string seatName = string.Format("{0}", dr["lst_name"].ToString(), dr["total_count"]);
-                        SimpleButton button = aSeatListing.AddButton(seatName, seatAutoID);
+                        aSeatListing.AddButton(seatName, seatAutoID);
                     }
 
                         _SeatSelected = new EventHandler<ButtonSelection.ValueSelectedArgs>((object sender, ButtonSelection.ValueSelectedArgs e) =>

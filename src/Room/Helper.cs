@@ -283,22 +283,16 @@ namespace rental.Room
                 {
                     Common.SetSetting("working_adjustment", "1");
 
-                    DateTime _SystemDateTime = new DateTime();
-                    DateTime _ChangeDateTime = DateTime.Now;
-                    string _CheckInOut;
-                    string _Query;
-                    DataTable _Changes;
-
-                    _SystemDateTime = Common.DBController.GetSystemDateTime().Date;
+                    DateTime _SystemDateTime = Common.DBController.GetSystemDateTime().Date;
                     // Only logs dated yesterday or earlier are closed, so check-ins still open
                     // today are left alone.
-                    _ChangeDateTime = _SystemDateTime.AddDays(-1);
+                    DateTime _ChangeDateTime = _SystemDateTime.AddDays(-1);
 
                     // This default differs from the 22:30:00 default used by the absence routines.
                     // Which one applies depends on whether the setting exists.
-                    _CheckInOut = Common.GetSetting("checkin_checkout", "21:00:00");
-                    _Query = string.Format("select RoomLog.* from RoomLog where rlog_date <= '{0}' and rlog_end_time is null", _ChangeDateTime.ToString("yyyy/MM/dd"));
-                    _Changes = Common.DBController.Fill(_Query);
+                    string _CheckInOut = Common.GetSetting("checkin_checkout", "21:00:00");
+                    string _Query = string.Format("select RoomLog.* from RoomLog where rlog_date <= '{0}' and rlog_end_time is null", _ChangeDateTime.ToString("yyyy/MM/dd"));
+                    DataTable _Changes = Common.DBController.Fill(_Query);
 
                     if (_Changes.Rows.Count > 0)
                     {
@@ -580,8 +574,7 @@ namespace rental.Room
         public static bool UpdateInvoiceDetailsRemain(long pInvoiceDetailsAutoID, int pAddValue)
         {
             string _Query = string.Format(@"update InvoiceDetails set item_remain=item_remain + {1} where _auto_id = {0}", pInvoiceDetailsAutoID, pAddValue);
-            bool _Result = Common.DBController.ExecuteQuery(_Query);
-            return _Result;
+            return Common.DBController.ExecuteQuery(_Query);
         }
 
         /// <summary>
@@ -886,9 +879,7 @@ namespace rental.Room
                                         where _auto_id = @0
                                         ";
 
-                decimal _OldRemain;
-
-                _OldRemain = default(decimal);
+                decimal _OldRemain = 0;
                 // item_oriremain is written only while it is still null. This keeps the balance as
                 // it stood before the first manual change, and later calls leave it untouched.
                 if (_Remain.Rows[0].IsNull("item_oriremain"))

@@ -200,7 +200,7 @@ namespace rental.Room
             {
                 // total_attend exists only when GetTotalSql was added to the query, so this column
                 // is created only in that case. It exposes the total as an int column.
-                _ResultTable.Columns.Add("actual_attend", typeof(int), string.Format("total_attend", 0));
+                _ResultTable.Columns.Add("actual_attend", typeof(int), "total_attend");
             }
 
             //Calculate Remain if necessary
@@ -406,7 +406,7 @@ namespace rental.Room
             //Load Data
             DataTable _ResultTable = Common.DBController.Fill(_InvoiceSql);
             // Exposes rlog_used as an int column for the Used column.
-            _ResultTable.Columns.Add("actual_used", typeof(int), string.Format("rlog_used", 0));
+            _ResultTable.Columns.Add("actual_used", typeof(int), "rlog_used");
             // A null rlog_absent is treated as 0, so only an explicit 1 shows as absent.
             _ResultTable.Columns.Add("is_absent", typeof(bool), "IIF((ISNULL(rlog_absent,0)=1),true,false)");
 
@@ -482,7 +482,7 @@ namespace rental.Room
             //Load Data
             DataTable _ResultTable = Common.DBController.Fill(_InvoiceSql);
             // Exposes total_attend as an int column for the Attended column.
-            _ResultTable.Columns.Add("actual_attend", typeof(int), string.Format("total_attend", 0));
+            _ResultTable.Columns.Add("actual_attend", typeof(int), "total_attend");
 
             aMainGrid.DataSource = new DataView(_ResultTable);
             _Result = _ResultTable.Rows.Count;
@@ -644,7 +644,7 @@ namespace rental.Room
             _ResultTable.Columns.Add("total", typeof(decimal), "item_price * item_qty");
             _ResultTable.Columns.Add("total_count", typeof(decimal), "item_count * item_qty");
             // Exposes total_attend as an int column for the Attended column.
-            _ResultTable.Columns.Add("actual_attend", typeof(int), string.Format("total_attend", 0));
+            _ResultTable.Columns.Add("actual_attend", typeof(int), "total_attend");
 
             var _DataView = new DataView(_ResultTable);
 

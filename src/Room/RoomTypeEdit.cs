@@ -77,8 +77,6 @@ namespace rental.Room
             {
                 _ListForm.ButtonPanelDockStyle = DockStyle.Top;
                 _ListForm.Text = "Room Type";
-                button button = null;
-                button button2 = null;
                 Action _SaveAction = delegate {
                     if (_Edit.SaveData())
                     {
@@ -92,7 +90,7 @@ namespace rental.Room
                 _ListForm.AddButton("Add", "add", Keys.F3, true, delegate (object sender2, ButtonClickArgs e2) {
                     _AddNewAction();
                 }, null, true, "");
-                button = _ListForm.AddButton("Save", "save", Keys.F4, false, delegate (object sender2, ButtonClickArgs e2) {
+                _ListForm.AddButton("Save", "save", Keys.F4, false, delegate (object sender2, ButtonClickArgs e2) {
                     _SaveAction();
                 }, null, true, "");
                 _ListForm.AddButton("Close", "cancel", Keys.F12, false, delegate (object sender2, ButtonClickArgs e2) {

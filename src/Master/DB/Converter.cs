@@ -224,7 +224,7 @@ namespace rental.Master.DB
 
                             // TableFinished reports the full row count as done, even when some
                             // inserts failed.
-                            TableFinished.Invoke(this, new TableUpdateArgs() { TableName = _TableName, TotalCount = _SqlList.Count, CurrentIndex = _SqlList.Count }); ;
+                            TableFinished.Invoke(this, new TableUpdateArgs() { TableName = _TableName, TotalCount = _SqlList.Count, CurrentIndex = _SqlList.Count });
 
                         }
                     }
