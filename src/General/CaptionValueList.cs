@@ -30,23 +30,23 @@ namespace rental.General {
             format.Alignment = StringAlignment.Near;
             using (var CaptionFont = new Font(Font.FontFamily, Font.Size, FontStyle.Bold))
             using (var brush = new SolidBrush(this.ForeColor))
-            foreach (string cc in this.DrawList.Keys) {
-                SizeF ss = e.Graphics.MeasureString(cc, Font);
+            foreach (string caption in this.DrawList.Keys) {
+                SizeF size = e.Graphics.MeasureString(caption, Font);
                 // A value of "-" marks a spacer row: it draws nothing and moves down half a line
                 // height.
-                if (this.DrawList[cc] == "-") {
-                    yp += ss.ToSize().Height / 2;
+                if (this.DrawList[caption] == "-") {
+                    yp += size.ToSize().Height / 2;
                 }
                 else {
-                    RectangleF r = new RectangleF(xp, yp, CaptionWidth, ss.Height);
+                    RectangleF r = new RectangleF(xp, yp, CaptionWidth, size.Height);
                     // The value column starts 5 px right of the caption column. With xp 20 and
                     // CaptionWidth 100 it starts at x 125.
-                    RectangleF r2 = new RectangleF(r.Right + 5, yp, Width - xp - r.Width, ss.Height);
-                    e.Graphics.DrawString(cc, CaptionFont, brush, r, format);
-                    e.Graphics.DrawString(this.DrawList[cc], Font, brush, r2, format);
+                    RectangleF r2 = new RectangleF(r.Right + 5, yp, Width - xp - r.Width, size.Height);
+                    e.Graphics.DrawString(caption, CaptionFont, brush, r, format);
+                    e.Graphics.DrawString(this.DrawList[caption], Font, brush, r2, format);
                     // Row height is measured in the regular font, though the caption draws bold;
                     // rows are 2 px apart.
-                    yp += ss.ToSize().Height + 2;
+                    yp += size.ToSize().Height + 2;
                 }
 
             }

@@ -1052,10 +1052,10 @@ namespace rental.Room
 
             if (row != null)
             {
-                int remind = Convert.ToInt32(memdb.main.GetValue(row, "item_remain", 0));
-                if (remind <= 0)
+                int remain = Convert.ToInt32(memdb.main.GetValue(row, "item_remain", 0));
+                if (remain <= 0)
                 {
-                    ShowMessage(string.Format("Cannot select this plan! Remaining: {0}", remind), true);
+                    ShowMessage(string.Format("Cannot select this plan! Remaining: {0}", remain), true);
                 }
                 else
                 {

@@ -45,8 +45,8 @@ namespace rental.Room
             // 
             this.aMainGridView.GridControl = this.aMainGrid;
             this.aMainGridView.Name = "aMainGridView";
-            this.aMainGridView.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.APackageSelectGridView_RowCellClick);
-            this.aMainGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.APackageSelectGridView_KeyDown);
+            this.aMainGridView.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.AMainGridView_RowCellClick);
+            this.aMainGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AMainGridView_KeyDown);
             this.aMainGridView.DoubleClick += new System.EventHandler(this.AMainGridView_DoubleClick);
             // 
             // PlanGrid

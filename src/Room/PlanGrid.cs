@@ -871,7 +871,7 @@ namespace rental.Room
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void APackageSelectGridView_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
+        private void AMainGridView_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
         {
             // Forwards the grid's own click arguments, so handlers get the row handle and column.
             CellClicked(this, e);
@@ -905,7 +905,7 @@ namespace rental.Room
             }
         }
 
-        private void APackageSelectGridView_KeyDown(object sender, KeyEventArgs e)
+        private void AMainGridView_KeyDown(object sender, KeyEventArgs e)
         {
             // The Enter key and a double-click both raise CellEnter. The Enter key passes its
             // KeyEventArgs.

@@ -33,7 +33,7 @@ namespace rental.Room
         public DataTable MainDataTable = null;
         public DataView MainDataView = null;
         public DataView RoomNoDataView = null;
-        private System.Threading.Timer _MainThread = null;
+        private System.Threading.Timer _RefreshTimer = null;
         private int _RefreshInterval = 5000;
         private bool _Loading = false;
         private System.Object _LockObject = new System.Object();
@@ -175,22 +175,22 @@ namespace rental.Room
         public void InitTimer()
         {
             //設定計時器事件 interval ms
-            _MainThread = new System.Threading.Timer(new TimerCallback(RefreshDataInvoke), null, _RefreshInterval, _RefreshInterval);
+            _RefreshTimer = new System.Threading.Timer(new TimerCallback(RefreshDataInvoke), null, _RefreshInterval, _RefreshInterval);
         }
         public void StartTimer()
         {
-            if (_MainThread != null)
+            if (_RefreshTimer != null)
             {
                 // A due time of 0 fires a refresh at once, then resumes the normal interval.
-                _MainThread.Change(0, _RefreshInterval);
+                _RefreshTimer.Change(0, _RefreshInterval);
             }
         }
         public void StopTimer()
         {
-            if (_MainThread != null)
+            if (_RefreshTimer != null)
             {
                 // Infinite for both arguments suspends the timer without disposing it.
-                _MainThread.Change(Timeout.Infinite, Timeout.Infinite);
+                _RefreshTimer.Change(Timeout.Infinite, Timeout.Infinite);
             }
         }
 
@@ -460,9 +460,9 @@ namespace rental.Room
             {
                 components.Dispose();
             }
-            if (disposing && (_MainThread != null))
+            if (disposing && (_RefreshTimer != null))
             {
-                _MainThread.Dispose();
+                _RefreshTimer.Dispose();
             }
             base.Dispose(disposing);
         }
