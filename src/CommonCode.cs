@@ -186,7 +186,7 @@ namespace rental
     }
 
     /// <summary>
-    /// InvoiceDetails.item_type: the given SQL reads plan items as 0; products are 1.
+    /// InvoiceDetails.item_type: plan items are 0, products 1.
     /// </summary>
     public enum FETCH_TYPE
     {

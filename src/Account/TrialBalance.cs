@@ -3,7 +3,7 @@ using SeasonWorkshopCore.Database;
 namespace rental.Account
 {
     /// <summary>
-    /// Has no members and is not used in the shown code.
+    /// Has no members and is not used yet.
     /// </summary>
     public class TrialBalance
     {

@@ -467,7 +467,7 @@ namespace rental.Room
             base.Dispose(disposing);
         }
 
-        #region 元件設), components是吾人放非GUI元件的位置呀
+        #region 元件設計工具產生的程式碼
         private void InitializeComponent()
         {
             DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
