@@ -291,9 +291,10 @@ namespace SeasonWorkshopCore.Database
                 Type _Type = ColumnType(_Declared[i]);
                 if (_Type == null)
                 {
+                    // The first value's type, widened to double where a whole value comes before a fraction.
                     foreach (object[] _Values in _Rows)
                     {
-                        if (!(_Values[i] is DBNull)) { _Type = _Values[i].GetType(); break; }
+                        if (!(_Values[i] is DBNull) && (_Type == null || _Type == typeof(long) && _Values[i] is double)) _Type = _Values[i].GetType();
                     }
                 }
                 _Table.Columns.Add(_Name, _Type ?? typeof(string));

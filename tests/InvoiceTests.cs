@@ -107,6 +107,17 @@ namespace rental.Tests
         }
 
         [Fact]
+        public void ListingKeepsTheCentsOfATotalBelowAWholeOne()
+        {
+            Sql("insert into Invoice (inv_code, inv_date) values ('00002', '2026/12/01'), ('00003', '2026/12/02')");
+            Sql("insert into InvoiceDetails (item_inv_auto_id, item_qty, item_price) values (1, 1, 12345), (1, 1, 99999.99), (2, 2, 300), (2, 3, 8)");
+            InvoiceEdit _Listing = new InvoiceEdit();
+            Host(_Listing);
+            _Listing.LoadData();
+            Assert.Equal(new[] { 624m, 112344.99m }, _Listing.GetDataTable().Rows.Cast<DataRow>().Select(_Row => Convert.ToDecimal(_Row["inv_total"])));
+        }
+
+        [Fact]
         public void RemainChangesOnlyWithTheEditRemainKey()
         {
             Sell(1);
